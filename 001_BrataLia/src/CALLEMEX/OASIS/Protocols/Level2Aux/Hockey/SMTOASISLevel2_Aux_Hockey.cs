@@ -385,10 +385,10 @@ public sealed class HockeyPassRecord : pb::IMessage<HockeyPassRecord>, pb::IBuff
   /// <summary>Field number for the "PassResult" field.</summary>
   public const int PassResultFieldNumber = 7;
   /// <summary>
-  /// PassIncomplete is the default. A record with that result writes no field 7, and a reader gets
-  /// PassIncomplete back.
+  /// PassResultUnknown is the default. A record with that result writes no field 7, and a reader gets
+  /// PassResultUnknown back.
   /// </summary>
-  private global::CALLEMEX.OASIS.Protocols.Level2Aux.Hockey.enPassResult passResult_ = global::CALLEMEX.OASIS.Protocols.Level2Aux.Hockey.enPassResult.PassIncomplete;
+  private global::CALLEMEX.OASIS.Protocols.Level2Aux.Hockey.enPassResult passResult_ = global::CALLEMEX.OASIS.Protocols.Level2Aux.Hockey.enPassResult.PassResultUnknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::CALLEMEX.OASIS.Protocols.Level2Aux.Hockey.enPassResult PassResult {
     get { return passResult_; }
@@ -496,7 +496,7 @@ public sealed class HockeyPassRecord : pb::IMessage<HockeyPassRecord>, pb::IBuff
     if (StartUTC != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(StartUTC);
     if (EndUTC != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(EndUTC);
     if (eTime_ != null) hash ^= ETime.GetHashCode();
-    if (PassResult != global::CALLEMEX.OASIS.Protocols.Level2Aux.Hockey.enPassResult.PassIncomplete) hash ^= PassResult.GetHashCode();
+    if (PassResult != global::CALLEMEX.OASIS.Protocols.Level2Aux.Hockey.enPassResult.PassResultUnknown) hash ^= PassResult.GetHashCode();
     if (PassRoute.Length != 0) hash ^= PassRoute.GetHashCode();
     if (IsRimPass != false) hash ^= IsRimPass.GetHashCode();
     if (passerLocation_ != null) hash ^= PasserLocation.GetHashCode();
@@ -549,7 +549,7 @@ public sealed class HockeyPassRecord : pb::IMessage<HockeyPassRecord>, pb::IBuff
       output.WriteRawTag(50);
       output.WriteMessage(ETime);
     }
-    if (PassResult != global::CALLEMEX.OASIS.Protocols.Level2Aux.Hockey.enPassResult.PassIncomplete) {
+    if (PassResult != global::CALLEMEX.OASIS.Protocols.Level2Aux.Hockey.enPassResult.PassResultUnknown) {
       // Tag 56 is field 7 with wire type 0, a varint.
       output.WriteRawTag(56);
       output.WriteEnum((int) PassResult);
@@ -606,7 +606,7 @@ public sealed class HockeyPassRecord : pb::IMessage<HockeyPassRecord>, pb::IBuff
     if (eTime_ != null) {
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(ETime);
     }
-    if (PassResult != global::CALLEMEX.OASIS.Protocols.Level2Aux.Hockey.enPassResult.PassIncomplete) {
+    if (PassResult != global::CALLEMEX.OASIS.Protocols.Level2Aux.Hockey.enPassResult.PassResultUnknown) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PassResult);
     }
     if (PassRoute.Length != 0) {
@@ -637,7 +637,7 @@ public sealed class HockeyPassRecord : pb::IMessage<HockeyPassRecord>, pb::IBuff
       return;
     }
     // Only non-default values are copied. Merging therefore can never reset a field to empty,
-    // zero, PassIncomplete or false; assign the property directly to do that.
+    // zero, PassResultUnknown or false; assign the property directly to do that.
     if (other.EventId.Length != 0) {
       EventId = other.EventId;
     }
@@ -661,7 +661,7 @@ public sealed class HockeyPassRecord : pb::IMessage<HockeyPassRecord>, pb::IBuff
       }
       ETime.MergeFrom(other.ETime);
     }
-    if (other.PassResult != global::CALLEMEX.OASIS.Protocols.Level2Aux.Hockey.enPassResult.PassIncomplete) {
+    if (other.PassResult != global::CALLEMEX.OASIS.Protocols.Level2Aux.Hockey.enPassResult.PassResultUnknown) {
       PassResult = other.PassResult;
     }
     if (other.PassRoute.Length != 0) {

@@ -14,8 +14,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Golf {
   ///Packet messaging wrapping all other packets
   /// </summary>
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed partial class OASISLevel2ScoringPacket : pb::IMessage<OASISLevel2ScoringPacket>
-      , pb::IBufferMessage
+  public sealed partial class OASISLevel2ScoringPacket
   {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public enum MsgOneofCase {

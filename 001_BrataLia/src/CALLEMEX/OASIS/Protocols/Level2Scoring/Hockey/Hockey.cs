@@ -90,7 +90,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
 
     /// <summary>Field number for the "UpdateType" field.</summary>
     public const int UpdateTypeFieldNumber = 3;
-    private global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enScoringUpdateType updateType_ = global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enScoringUpdateType.NOT_SET;
+    private global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enScoringUpdateType updateType_ = global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enScoringUpdateType.ScupdateTypeComplete;
     /// <summary>
     /// the context of the stats please see enScoringUpdateType
     /// </summary>
@@ -104,7 +104,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
 
     /// <summary>Field number for the "League" field.</summary>
     public const int LeagueFieldNumber = 5;
-    private global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeague league_ = global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeague.NOT_SET;
+    private global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeague league_ = global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeague.Noleague;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeague League {
@@ -117,11 +117,10 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
     /// <summary>Field number for the "Sport" field.</summary>
     public const int SportFieldNumber = 6;
     /// <summary>
-    /// The default here is Hockey, not NOT_SET, so a Hockey value is never written and a message
-    /// without field 6 reads back as Hockey. Equals, GetHashCode, CalculateSize, InternalWriteTo
-    /// and MergeFrom all test against Hockey and must change together with this default.
+    /// The default is Nosport, the zero value. Equals, GetHashCode, CalculateSize, InternalWriteTo
+    /// and MergeFrom all test against it and must change together with this default.
     /// </summary>
-    private global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enSport sport_ = global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enSport.Hockey;
+    private global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enSport sport_ = global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enSport.Nosport;
     /// <summary>
     /// the sport that we are in
     /// </summary>
@@ -193,9 +192,9 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
       // out. Messages that are equal must hash equal.
       if (NowUTC != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(NowUTC);
       if (NowLTC != 0) hash ^= NowLTC.GetHashCode();
-      if (UpdateType != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enScoringUpdateType.NOT_SET) hash ^= UpdateType.GetHashCode();
-      if (League != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeague.NOT_SET) hash ^= League.GetHashCode();
-      if (Sport != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enSport.Hockey) hash ^= Sport.GetHashCode();
+      if (UpdateType != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enScoringUpdateType.ScupdateTypeComplete) hash ^= UpdateType.GetHashCode();
+      if (League != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeague.Noleague) hash ^= League.GetHashCode();
+      if (Sport != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enSport.Nosport) hash ^= Sport.GetHashCode();
       hash ^= playerStats_.GetHashCode();
       hash ^= teamStats_.GetHashCode();
       if (_unknownFields != null) {
@@ -225,15 +224,15 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
         output.WriteRawTag(16);
         output.WriteUInt32(NowLTC);
       }
-      if (UpdateType != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enScoringUpdateType.NOT_SET) {
+      if (UpdateType != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enScoringUpdateType.ScupdateTypeComplete) {
         output.WriteRawTag(24);
         output.WriteEnum((int) UpdateType);
       }
-      if (League != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeague.NOT_SET) {
+      if (League != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeague.Noleague) {
         output.WriteRawTag(40);
         output.WriteEnum((int) League);
       }
-      if (Sport != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enSport.Hockey) {
+      if (Sport != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enSport.Nosport) {
         output.WriteRawTag(48);
         output.WriteEnum((int) Sport);
       }
@@ -257,13 +256,13 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
         // A varint takes one byte per 7 bits, so a NowLTC of 300 costs 1 + 2 = 3 bytes.
         size += 1 + pb::CodedOutputStream.ComputeUInt32Size(NowLTC);
       }
-      if (UpdateType != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enScoringUpdateType.NOT_SET) {
+      if (UpdateType != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enScoringUpdateType.ScupdateTypeComplete) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) UpdateType);
       }
-      if (League != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeague.NOT_SET) {
+      if (League != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeague.Noleague) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) League);
       }
-      if (Sport != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enSport.Hockey) {
+      if (Sport != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enSport.Nosport) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Sport);
       }
       size += playerStats_.CalculateSize(_repeated_playerStats_codec);
@@ -280,23 +279,23 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
       if (other == null) {
         return;
       }
-      // Scalars are copied only when the source holds a non-default value, so a zero time, NOT_SET
-      // or Hockey in other never clears a value already set here.
+      // Scalars are copied only when the source holds a non-default value, so a zero time, Nosport
+      // or another zero enum value in other never clears a value already set here.
       if (other.NowUTC != 0D) {
         NowUTC = other.NowUTC;
       }
       if (other.NowLTC != 0) {
         NowLTC = other.NowLTC;
       }
-      if (other.UpdateType != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enScoringUpdateType.NOT_SET) {
+      if (other.UpdateType != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enScoringUpdateType.ScupdateTypeComplete) {
         UpdateType = other.UpdateType;
       }
-      if (other.League != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeague.NOT_SET) {
+      if (other.League != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeague.Noleague) {
         League = other.League;
       }
       // Because Hockey is the default, merging can move Sport away from Hockey but never back to
       // it.
-      if (other.Sport != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enSport.Hockey) {
+      if (other.Sport != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enSport.Nosport) {
         Sport = other.Sport;
       }
       // Entries are appended, not matched by player or team, so merging two snapshots that both

@@ -572,135 +572,135 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
           output.WriteInt32(ShootoutGoalsAgainst);
         }
         if (OfficialId.Length != 0) {
-          // 194, 8 decodes to 1090 = field 136 << 3 | 2. Field numbers are not all contiguous
+          // 194, 62 decodes to 8002 = field 1000 << 3 | 2. Field numbers are not all contiguous
           // here: the tag before this one is field 133.
-          output.WriteRawTag(194, 8);
+          output.WriteRawTag(194, 62);
           output.WriteString(OfficialId);
         }
         if (GamesStarted != 0) {
-          output.WriteRawTag(200, 8);
+          output.WriteRawTag(200, 62);
           output.WriteInt32(GamesStarted);
         }
         if (ShotsBlocked != 0) {
-          output.WriteRawTag(208, 8);
+          output.WriteRawTag(208, 62);
           output.WriteInt32(ShotsBlocked);
         }
         if (Shifts != 0) {
-          output.WriteRawTag(216, 8);
+          output.WriteRawTag(216, 62);
           output.WriteInt32(Shifts);
         }
         if (ShiftsPerGame != 0D) {
-          output.WriteRawTag(225, 8);
+          output.WriteRawTag(225, 62);
           output.WriteDouble(ShiftsPerGame);
         }
         if (GoalieWins != 0) {
-          output.WriteRawTag(232, 8);
+          output.WriteRawTag(232, 62);
           output.WriteInt32(GoalieWins);
         }
         if (GoalieLosses != 0) {
-          output.WriteRawTag(240, 8);
+          output.WriteRawTag(240, 62);
           output.WriteInt32(GoalieLosses);
         }
         if (GoalieOTLosses != 0) {
-          output.WriteRawTag(248, 8);
+          output.WriteRawTag(248, 62);
           output.WriteInt32(GoalieOTLosses);
         }
         if (GoalieTies != 0) {
-          output.WriteRawTag(GoalsOffOZoneFaceoffWinsFieldNumber, 9);
+          output.WriteRawTag(128, 63);
           output.WriteInt32(GoalieTies);
         }
         if (TOITotal != 0) {
-          output.WriteRawTag(136, 9);
+          output.WriteRawTag(136, 63);
           output.WriteInt32(TOITotal);
         }
         // Averages are sent as 8-byte doubles. Totals such as TOITotal are int32 varints, so the
         // reader must decode them with matching types.
         if (TOIAvg != 0D) {
-          output.WriteRawTag(145, 9);
+          output.WriteRawTag(145, 63);
           output.WriteDouble(TOIAvg);
         }
         if (TOIAvgShift != 0D) {
-          output.WriteRawTag(153, 9);
+          output.WriteRawTag(153, 63);
           output.WriteDouble(TOIAvgShift);
         }
         if (TOIShortHanded != 0) {
-          output.WriteRawTag(160, 9);
+          output.WriteRawTag(160, 63);
           output.WriteInt32(TOIShortHanded);
         }
         if (TOIEvenStrength != 0) {
-          output.WriteRawTag(168, 9);
+          output.WriteRawTag(168, 63);
           output.WriteInt32(TOIEvenStrength);
         }
         if (TOIPowerPlay != 0) {
-          output.WriteRawTag(176, 9);
+          output.WriteRawTag(176, 63);
           output.WriteInt32(TOIPowerPlay);
         }
         // Only true is written. A false flag reads back as false because it is absent.
         if (Dressed != false) {
-          output.WriteRawTag(184, 9);
+          output.WriteRawTag(184, 63);
           output.WriteBool(Dressed);
         }
         if (Starter != false) {
-          output.WriteRawTag(192, 9);
+          output.WriteRawTag(192, 63);
           output.WriteBool(Starter);
         }
         // The enum member tested here must stay the zero-valued member of
-        // HockeyLevel2StatLeaderEligible. Any other eligibility state is written as its integer
+        // enLeaderEligibility. Any other eligibility state is written as its integer
         // value.
-        if (SavePctLeaderEligible != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.HockeyLevel2StatLeaderEligible.HasNotQualified) {
-          output.WriteRawTag(200, 9);
+        if (SavePctLeaderEligible != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeaderEligibility.LdrEl) {
+          output.WriteRawTag(200, 63);
           // The cast writes the raw enum integer, so a value outside the declared members is still
           // sent unchanged.
           output.WriteEnum((int) SavePctLeaderEligible);
         }
-        if (GAALeaderEligible != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.HockeyLevel2StatLeaderEligible.HasNotQualified) {
-          output.WriteRawTag(208, 9);
+        if (GAALeaderEligible != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeaderEligibility.LdrEl) {
+          output.WriteRawTag(208, 63);
           output.WriteEnum((int) GAALeaderEligible);
         }
         if (TOI5V5 != 0) {
-          output.WriteRawTag(216, 9);
+          output.WriteRawTag(216, 63);
           output.WriteInt32(TOI5V5);
         }
         if (TOI5V4 != 0) {
-          output.WriteRawTag(224, 9);
+          output.WriteRawTag(224, 63);
           output.WriteInt32(TOI5V4);
         }
         if (TOI5V3 != 0) {
-          output.WriteRawTag(232, 9);
+          output.WriteRawTag(232, 63);
           output.WriteInt32(TOI5V3);
         }
         if (TOI4V5 != 0) {
-          output.WriteRawTag(240, 9);
+          output.WriteRawTag(240, 63);
           output.WriteInt32(TOI4V5);
         }
         if (TOI4V4 != 0) {
-          output.WriteRawTag(248, 9);
+          output.WriteRawTag(248, 63);
           output.WriteInt32(TOI4V4);
         }
         if (TOI4V3 != 0) {
-          output.WriteRawTag(GoalsOffOZoneFaceoffWinsFieldNumber, 10);
+          output.WriteRawTag(128, 64);
           output.WriteInt32(TOI4V3);
         }
         if (TOI3V5 != 0) {
-          output.WriteRawTag(136, 10);
+          output.WriteRawTag(136, 64);
           output.WriteInt32(TOI3V5);
         }
         if (TOI3V4 != 0) {
-          output.WriteRawTag(144, 10);
+          output.WriteRawTag(144, 64);
           output.WriteInt32(TOI3V4);
         }
         if (TOI3V3 != 0) {
-          output.WriteRawTag(152, 10);
+          output.WriteRawTag(152, 64);
           output.WriteInt32(TOI3V3);
         }
         if (TOIMinShift != 0) {
-          output.WriteRawTag(160, 10);
+          output.WriteRawTag(160, 64);
           output.WriteInt32(TOIMinShift);
         }
         if (TOIMaxShift != 0) {
-          // Tag 168, 10 = 1320 = field 165 << 3 | 0, the highest singular field number written
+          // Tag 168, 64 = 8232 = field 1029 << 3 | 0, the highest singular field number written
           // here.
-          output.WriteRawTag(168, 10);
+          output.WriteRawTag(168, 64);
           output.WriteInt32(TOIMaxShift);
         }
         // Each element of the repeated list is written through its codec, after all singular

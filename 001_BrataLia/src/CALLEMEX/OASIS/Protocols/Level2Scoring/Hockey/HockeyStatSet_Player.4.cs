@@ -488,10 +488,10 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
       }
       // None is the default eligibility value, so it never overwrites; any other value from other
       // replaces the local one.
-      if (other.SavePctLeaderEligible != global::CALLEMEX.OASIS.Protocols.Level2Scoring.enLeaderEligibility.None) {
+      if (other.SavePctLeaderEligible != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeaderEligibility.LdrEl) {
         SavePctLeaderEligible = other.SavePctLeaderEligible;
       }
-      if (other.GAALeaderEligible != global::CALLEMEX.OASIS.Protocols.Level2Scoring.enLeaderEligibility.None) {
+      if (other.GAALeaderEligible != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeaderEligibility.LdrEl) {
         GAALeaderEligible = other.GAALeaderEligible;
       }
       if (other.TOI5V5 != 0) {

@@ -574,187 +574,186 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
         output.WriteInt32(ShootoutGoalsAgainst);
       }
       if (OfficialId.Length != 0) {
-        // 194, 8 = 66 + 8 * 128 = 1090, which is field 136, wire type 2. Field numbers do not have
-        // to be contiguous. Nothing is emitted for 134 or 135 because this message does not write
-        // them, and a reader that knows those numbers simply sees them as absent.
-        output.WriteRawTag(194, 8);
+        // 194, 62 = 66 + 62 * 128 = 8002, which is field 1000, wire type 2. Field numbers do not
+        // have to be contiguous: the fields from 1000 up follow field 133 directly.
+        output.WriteRawTag(194, 62);
         output.WriteString(OfficialId);
       }
       if (PowerPlays != 0) {
-        output.WriteRawTag(200, 8);
+        output.WriteRawTag(200, 62);
         output.WriteInt32(PowerPlays);
       }
       if (PowerPlays5V4 != 0) {
-        output.WriteRawTag(208, 8);
+        output.WriteRawTag(208, 62);
         output.WriteInt32(PowerPlays5V4);
       }
       if (PowerPlays5V3 != 0) {
-        output.WriteRawTag(216, 8);
+        output.WriteRawTag(216, 62);
         output.WriteInt32(PowerPlays5V3);
       }
       if (PowerPlays4V3 != 0) {
-        output.WriteRawTag(224, 8);
+        output.WriteRawTag(224, 62);
         output.WriteInt32(PowerPlays4V3);
       }
       // TotalPPTime and the other time totals are plain int32 counts. Their unit is set by whoever
       // fills the message, not here, so the sender and the receiver must agree on it.
       if (TotalPPTime != 0) {
-        output.WriteRawTag(232, 8);
+        output.WriteRawTag(232, 62);
         output.WriteInt32(TotalPPTime);
       }
       if (TotalPPTime5V4 != 0) {
-        output.WriteRawTag(240, 8);
+        output.WriteRawTag(240, 62);
         output.WriteInt32(TotalPPTime5V4);
       }
       if (TotalPPTime5V3 != 0) {
-        output.WriteRawTag(248, 8);
+        output.WriteRawTag(248, 62);
         output.WriteInt32(TotalPPTime5V3);
       }
       if (TotalPPTime4V3 != 0) {
-        // The tags keep growing by 8 per field number, since the wire type bits stay 0: 128, 9 =
-        // 1152, which is field 144.
-        output.WriteRawTag(128, 9);
+        // The tags keep growing by 8 per field number, since the wire type bits stay 0: 128, 63 =
+        // 8064, which is field 1008.
+        output.WriteRawTag(128, 63);
         output.WriteInt32(TotalPPTime4V3);
       }
       if (EmptyNetGoalsAgainst != 0) {
-        output.WriteRawTag(136, 9);
+        output.WriteRawTag(136, 63);
         output.WriteInt32(EmptyNetGoalsAgainst);
       }
       if (FaceoffsWonPowerPlay != 0) {
-        output.WriteRawTag(144, 9);
+        output.WriteRawTag(144, 63);
         output.WriteInt32(FaceoffsWonPowerPlay);
       }
       if (FaceoffsLostPowerPlay != 0) {
-        output.WriteRawTag(152, 9);
+        output.WriteRawTag(152, 63);
         output.WriteInt32(FaceoffsLostPowerPlay);
       }
       if (FaceoffsPctPowerPlay != 0D) {
-        output.WriteRawTag(161, 9);
+        output.WriteRawTag(161, 63);
         output.WriteDouble(FaceoffsPctPowerPlay);
       }
       if (FaceoffsWonShortHanded != 0) {
-        output.WriteRawTag(168, 9);
+        output.WriteRawTag(168, 63);
         output.WriteInt32(FaceoffsWonShortHanded);
       }
       if (FaceoffsLostShortHanded != 0) {
-        output.WriteRawTag(176, 9);
+        output.WriteRawTag(176, 63);
         output.WriteInt32(FaceoffsLostShortHanded);
       }
       if (FaceoffsPctShortHanded != 0D) {
-        output.WriteRawTag(185, 9);
+        output.WriteRawTag(185, 63);
         output.WriteDouble(FaceoffsPctShortHanded);
       }
       if (FaceoffsWonEvenStrength != 0) {
-        output.WriteRawTag(192, 9);
+        output.WriteRawTag(192, 63);
         output.WriteInt32(FaceoffsWonEvenStrength);
       }
       if (FaceoffsLostEvenStrength != 0) {
-        output.WriteRawTag(200, 9);
+        output.WriteRawTag(200, 63);
         output.WriteInt32(FaceoffsLostEvenStrength);
       }
       if (FaceoffsPctEvenStrength != 0D) {
-        output.WriteRawTag(209, 9);
+        output.WriteRawTag(209, 63);
         output.WriteDouble(FaceoffsPctEvenStrength);
       }
       if (LastHatTrickPlayer.Length != 0) {
-        output.WriteRawTag(218, 9);
+        output.WriteRawTag(218, 63);
         output.WriteString(LastHatTrickPlayer);
       }
       if (LastFourGoalGamePlayer.Length != 0) {
-        output.WriteRawTag(226, 9);
+        output.WriteRawTag(226, 63);
         output.WriteString(LastFourGoalGamePlayer);
       }
       if (LastFiveGoalGamePlayer.Length != 0) {
-        output.WriteRawTag(234, 9);
+        output.WriteRawTag(234, 63);
         output.WriteString(LastFiveGoalGamePlayer);
       }
       if (LastPenaltyShotPlayer.Length != 0) {
-        output.WriteRawTag(242, 9);
+        output.WriteRawTag(242, 63);
         output.WriteString(LastPenaltyShotPlayer);
       }
       if (LastShutoutPlayer.Length != 0) {
-        output.WriteRawTag(250, 9);
+        output.WriteRawTag(250, 63);
         output.WriteString(LastShutoutPlayer);
       }
       if (LastOneNothingVictory.Length != 0) {
-        // 130, 10 = 2 + 10 * 128 = 1282, which is field 160, wire type 2.
-        output.WriteRawTag(130, 10);
+        // 130, 64 = 2 + 64 * 128 = 8194, which is field 1024, wire type 2.
+        output.WriteRawTag(130, 64);
         output.WriteString(LastOneNothingVictory);
       }
       if (LastOneNothingLoss.Length != 0) {
-        output.WriteRawTag(138, 10);
+        output.WriteRawTag(138, 64);
         output.WriteString(LastOneNothingLoss);
       }
       if (LastScorelessTie.Length != 0) {
-        output.WriteRawTag(146, 10);
+        output.WriteRawTag(146, 64);
         output.WriteString(LastScorelessTie);
       }
       if (WinPercentage != 0D) {
-        output.WriteRawTag(153, 10);
+        output.WriteRawTag(153, 64);
         output.WriteDouble(WinPercentage);
       }
       if (PenaltyKillPct != 0D) {
-        output.WriteRawTag(161, 10);
+        output.WriteRawTag(161, 64);
         output.WriteDouble(PenaltyKillPct);
       }
       if (PowerPlayPct != 0D) {
-        output.WriteRawTag(169, 10);
+        output.WriteRawTag(169, 64);
         output.WriteDouble(PowerPlayPct);
       }
       if (TotalTime != 0) {
-        output.WriteRawTag(176, 10);
+        output.WriteRawTag(176, 64);
         output.WriteInt32(TotalTime);
       }
       if (TotalEVTime != 0) {
-        output.WriteRawTag(184, 10);
+        output.WriteRawTag(184, 64);
         output.WriteInt32(TotalEVTime);
       }
       if (TotalSHTime != 0) {
-        output.WriteRawTag(192, 10);
+        output.WriteRawTag(192, 64);
         output.WriteInt32(TotalSHTime);
       }
       if (EmptyNetTOTTime != 0) {
-        output.WriteRawTag(200, 10);
+        output.WriteRawTag(200, 64);
         output.WriteInt32(EmptyNetTOTTime);
       }
       if (EmptyNetEVTime != 0) {
-        output.WriteRawTag(208, 10);
+        output.WriteRawTag(208, 64);
         output.WriteInt32(EmptyNetEVTime);
       }
       if (EmptyNetPPTime != 0) {
-        output.WriteRawTag(216, 10);
+        output.WriteRawTag(216, 64);
         output.WriteInt32(EmptyNetPPTime);
       }
       if (EmptyNetSHTime != 0) {
-        output.WriteRawTag(224, 10);
+        output.WriteRawTag(224, 64);
         output.WriteInt32(EmptyNetSHTime);
       }
       if (ShotsBlocked != 0) {
-        output.WriteRawTag(232, 10);
+        output.WriteRawTag(232, 64);
         output.WriteInt32(ShotsBlocked);
       }
       if (Wins != 0) {
-        output.WriteRawTag(240, 10);
+        output.WriteRawTag(240, 64);
         output.WriteInt32(Wins);
       }
       if (Losses != 0) {
-        output.WriteRawTag(248, 10);
+        output.WriteRawTag(248, 64);
         output.WriteInt32(Losses);
       }
       if (OTLosses != 0) {
-        // 128, 11 = 1408, which is field 176.
-        output.WriteRawTag(128, 11);
+        // 128, 65 = 8320, which is field 1040.
+        output.WriteRawTag(128, 65);
         output.WriteInt32(OTLosses);
       }
       if (PenaltyKillSituations != 0) {
-        output.WriteRawTag(136, 11);
+        output.WriteRawTag(136, 65);
         output.WriteInt32(PenaltyKillSituations);
       }
       if (PowerPlayGoalsAgainst != 0) {
-        // 144, 11 = 16 + 11 * 128 = 1424, which is field 178, the highest known field. New fields
+        // 144, 65 = 16 + 65 * 128 = 8336, which is field 1042, the highest known field. New fields
         // should take numbers above it, or numbers never used before, so that an older reader can
         // skip them as unknown.
-        output.WriteRawTag(144, 11);
+        output.WriteRawTag(144, 65);
         output.WriteInt32(PowerPlayGoalsAgainst);
       }
       // Unknown fields are fields that were read earlier but that this class has no property for.

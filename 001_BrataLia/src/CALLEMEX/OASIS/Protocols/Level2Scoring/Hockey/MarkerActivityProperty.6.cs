@@ -76,7 +76,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
           // a different alternative is set, the builder starts empty and the old value is dropped
           // when Location is assigned.
           case 50: {
-            global::CALLEMEX.OASIS.Vector3 subBuilder = new global::CALLEMEX.OASIS.Vector3();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3 subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3();
             if (valueCase_ == ValueOneofCase.Location) {
               subBuilder.MergeFrom(Location);
             }
@@ -89,7 +89,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 58: {
-            global::CALLEMEX.OASIS.Vector3 subBuilder = new global::CALLEMEX.OASIS.Vector3();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3 subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3();
             if (valueCase_ == ValueOneofCase.Velocity) {
               subBuilder.MergeFrom(Velocity);
             }
@@ -98,7 +98,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 66: {
-            global::CALLEMEX.OASIS.Vector3 subBuilder = new global::CALLEMEX.OASIS.Vector3();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3 subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3();
             if (valueCase_ == ValueOneofCase.Orientation) {
               subBuilder.MergeFrom(Orientation);
             }
@@ -107,7 +107,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 74: {
-            global::CALLEMEX.OASIS.Vector3 subBuilder = new global::CALLEMEX.OASIS.Vector3();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3 subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3();
             if (valueCase_ == ValueOneofCase.Acceleration) {
               subBuilder.MergeFrom(Acceleration);
             }
@@ -120,7 +120,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 90: {
-            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.MarkerActivityProperty.Types.Path subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.MarkerActivityProperty.Types.Path();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Path subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Path();
             if (valueCase_ == ValueOneofCase.Path) {
               subBuilder.MergeFrom(Path);
             }
@@ -270,7 +270,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 314: {
-            global::CALLEMEX.OASIS.Vector3 subBuilder = new global::CALLEMEX.OASIS.Vector3();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3 subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3();
             if (valueCase_ == ValueOneofCase.OnGoalFrameLocation) {
               subBuilder.MergeFrom(OnGoalFrameLocation);
             }
@@ -279,7 +279,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 322: {
-            global::CALLEMEX.OASIS.Vector3 subBuilder = new global::CALLEMEX.OASIS.Vector3();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3 subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3();
             if (valueCase_ == ValueOneofCase.OffGoalFrameLocation) {
               subBuilder.MergeFrom(OffGoalFrameLocation);
             }
@@ -288,7 +288,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 330: {
-            global::CALLEMEX.OASIS.Vector3 subBuilder = new global::CALLEMEX.OASIS.Vector3();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3 subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3();
             if (valueCase_ == ValueOneofCase.Deceleration) {
               subBuilder.MergeFrom(Deceleration);
             }
@@ -297,7 +297,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 338: {
-            global::CALLEMEX.OASIS.Vector3 subBuilder = new global::CALLEMEX.OASIS.Vector3();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3 subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3();
             if (valueCase_ == ValueOneofCase.ShotBlockLocation) {
               subBuilder.MergeFrom(ShotBlockLocation);
             }
@@ -344,7 +344,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 418: {
-            global::CALLEMEX.OASIS.TeamStatTarget subBuilder = new global::CALLEMEX.OASIS.TeamStatTarget();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.TeamStatTarget subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.TeamStatTarget();
             if (valueCase_ == ValueOneofCase.Team) {
               subBuilder.MergeFrom(Team);
             }
@@ -515,7 +515,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 722: {
-            global::CALLEMEX.OASIS.Vector3 subBuilder = new global::CALLEMEX.OASIS.Vector3();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3 subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3();
             if (valueCase_ == ValueOneofCase.Assist1Location) {
               subBuilder.MergeFrom(Assist1Location);
             }
@@ -524,7 +524,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 730: {
-            global::CALLEMEX.OASIS.Vector3 subBuilder = new global::CALLEMEX.OASIS.Vector3();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3 subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3();
             if (valueCase_ == ValueOneofCase.Assist2Location) {
               subBuilder.MergeFrom(Assist2Location);
             }
@@ -592,7 +592,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 850: {
-            global::CALLEMEX.OASIS.Vector3 subBuilder = new global::CALLEMEX.OASIS.Vector3();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3 subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3();
             if (valueCase_ == ValueOneofCase.BlockerLocation) {
               subBuilder.MergeFrom(BlockerLocation);
             }
@@ -626,7 +626,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 906: {
-            global::CALLEMEX.OASIS.Vector3 subBuilder = new global::CALLEMEX.OASIS.Vector3();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3 subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3();
             if (valueCase_ == ValueOneofCase.GoalPlaneTarget) {
               subBuilder.MergeFrom(GoalPlaneTarget);
             }
@@ -635,7 +635,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 914: {
-            global::CALLEMEX.OASIS.Vector3 subBuilder = new global::CALLEMEX.OASIS.Vector3();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3 subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3();
             if (valueCase_ == ValueOneofCase.GoalPlaneCrossing) {
               subBuilder.MergeFrom(GoalPlaneCrossing);
             }
@@ -667,7 +667,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
             break;
           }
           case 962: {
-            global::CALLEMEX.OASIS.Vector3 subBuilder = new global::CALLEMEX.OASIS.Vector3();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3 subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.Vector3();
             if (valueCase_ == ValueOneofCase.TurnoverPuckEndLocation) {
               subBuilder.MergeFrom(TurnoverPuckEndLocation);
             }
@@ -694,7 +694,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
           // 7202 is field 900, length-delimited (900*8+2). This jumps well past the contiguous
           // 1–124 range.
           case 7202: {
-            global::CALLEMEX.OASIS.Protocols.MatchingMarker.V1.MarkerIdentifier subBuilder = new global::CALLEMEX.OASIS.Protocols.MatchingMarker.V1.MarkerIdentifier();
+            global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.MarkerIdentifier subBuilder = new global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.MarkerIdentifier();
             if (valueCase_ == ValueOneofCase.MatchingMarker) {
               subBuilder.MergeFrom(MatchingMarker);
             }
