@@ -1,14 +1,11 @@
 using BrataLia.Utils;
 using BrataLia.ViewModels;
-using BrataLia.ViewModels.Goal;
-using BrataLia.ViewModels.Goal.Shootout;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using BrataLia.Models.Players;
 using System.Windows.Data;
-using BrataLia.Models.OfficialsModels;
 using BrataLia.Models.Markers;
 using BrataLia.Extensions;
 using BrataLia.Models;

@@ -78,7 +78,7 @@ namespace BrataLia
       // Teams are assigned through their setters, so the Strength subscriptions move to the new
       // instances. The right side is the home team, matching its "HomeTeam" JSON name.
       Puck = new PlayerModel();
-      LeftTeam = new TeamModel();
+      LeftTeam = new TeamModel(isHome: false);
       RightTeam = new TeamModel(isHome: true);
 
       PowerPlayState = enPowerPlayState.PpStateUnknown;

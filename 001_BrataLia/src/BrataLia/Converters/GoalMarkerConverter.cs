@@ -1,6 +1,5 @@
 using Microsoft.Extensions.DependencyInjection;
 using BrataLia.Models.Markers;
-using BrataLia.Util;
 using System;
 using System.Globalization;
 using System.Windows.Data;

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using BrataLia.Models.Markers;
-using BrataLia.Util;
 using System;
 using System.Globalization;
 using System.Windows.Data;

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using BrataLia.Converters.JsonConverters;
-using BrataLia.Util;
 using System;
 using System.Globalization;
 using System.Windows.Data;

@@ -24,7 +24,7 @@ namespace BrataLia.Converters
                 var numRegPeriods = (int)values[3];
                 var maxPeriods = (int)values[4];
 
-                if (eventStatus == enEventStatus.PreGame)
+                if (eventStatus == enEventStatus.WaitingForStart)
                 {
                     aPeriodString = "PREGAME";
                 }

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using BrataLia.Util;
 using System;
 using System.Globalization;
 using System.Windows.Data;

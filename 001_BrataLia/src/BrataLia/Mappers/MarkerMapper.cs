@@ -1,5 +1,6 @@
 using Scoring = CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey;
 using CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
+using BrataLia.Extensions;
 using BrataLia.Models;
 using BrataLia.Models.Markers;
 using BrataLia.Models.Players;
@@ -342,17 +343,17 @@ namespace BrataLia.Mappers
             }
 
             IEnumerable<dynamic> participants = ((IEnumerable)callemex.Participants).Cast<dynamic>();
-            // The player found in the beneficiary role is stored as the one who committed the
+            // The player found in the committed-penalty role is stored as the one who committed the
             // penalty; a missing participant or a player with no official id marks it as a team
             // penalty.
             dynamic benifittingPlayer = participants
-                .FirstOrDefault(p => (int)p.Role == (int)enMarkerActivityParticipantRole.MapRolePenaltyBeneficiary);
+                .FirstOrDefault(p => (int)p.Role == (int)enMarkerActivityParticipantRole.MapRoleCommittedPenalty);
             model.CommittedPenalty = (Models.Players.PlayerModel)_playerService
                 .GetPlayerByEntityId(benifittingPlayer?.EntityId);
             model.IsTeamPenalty = string.IsNullOrEmpty(model.CommittedPenalty?.OfficialId);
             string drawnBy = "N/A";
             dynamic drawnParticipant = participants
-                .FirstOrDefault(p => (int)p.Role == (int)enMarkerActivityParticipantRole.MapRolePenaltyProvoker);
+                .FirstOrDefault(p => (int)p.Role == (int)enMarkerActivityParticipantRole.MapRoleDrewPenalty);
             if (drawnParticipant != null)
             {
                 var player = (Models.Players.PlayerModel)_playerService
@@ -376,7 +377,7 @@ namespace BrataLia.Mappers
 
             model.Victim = (Models.Players.PlayerModel)_playerService
                 .GetPlayerByEntityId(participants
-                    .FirstOrDefault(p => (int)p.Role == (int)enMarkerActivityParticipantRole.MapRolePenaltyVictim)?.EntityId);
+                    .FirstOrDefault(p => (int)p.Role == (int)enMarkerActivityParticipantRole.MapRoleDrewPenalty)?.EntityId);
 
             model.Descriptor = $"{penaltyOn} - {model.PenaltyDescription}({model.PenaltyTime.TotalMinutes} min), Drawn By: {drawnBy}";
         }

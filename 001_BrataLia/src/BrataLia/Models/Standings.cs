@@ -7,7 +7,6 @@ namespace BrataLia.Models
     using BrataLia.Services.Scoring;
 
     using CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey;
-    using CM.Common.Library.Bindables;
 
     /// <summary>
     /// The interface declares the properties with an explicit public modifier, which C# allows on

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using BrataLia.Converters;
-using BrataLia.Logging;
 using BrataLia.Models.Players;
 using BrataLia.ViewModels;
 

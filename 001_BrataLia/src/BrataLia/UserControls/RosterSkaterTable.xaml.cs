@@ -1,4 +1,3 @@
-using BrataLia.Feed;
 using BrataLia.Models.Players;
 using System;
 using System.Collections.ObjectModel;

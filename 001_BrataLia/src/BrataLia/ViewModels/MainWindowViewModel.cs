@@ -689,7 +689,7 @@ namespace BrataLia.ViewModels
             // Only a known expiration date in the past disconnects. A null licence or null date
             // compares as false and leaves the streams running. This runs on every tracking
             // heartbeat.
-            if (License?.ExpirationDate?.Subtract(DateTime.Now).TotalDays < 0d)
+            if (License?.EntitlementExpirationDate?.Subtract(DateTime.Now).TotalDays < 0d)
             {
                 // Disconnect streams
                 ScoringService.DisconnectAsync();

@@ -6,7 +6,6 @@ using BrataLia.Converters.JsonConverters;
 using static BrataLia.Converters.JsonConverters.ShooterConverter;
 using BrataLia.Models.Players;
 using System.ComponentModel.DataAnnotations;
-using BrataLia.Models.officials;
 
 namespace BrataLia.Models.Markers
 {

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 using BrataLia.Models.Players;
-using BrataLia.Models.officials;
 
 namespace BrataLia.Models.Markers
 {

@@ -1,4 +1,3 @@
-using BrataLia.Models.officials;
 using BrataLia.Models.Players;
 using System;
 

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using CALLEMEX.OASIS.Protocols.Core;
 using CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey;
 using BrataLia.Converters;
 using System.ComponentModel.DataAnnotations;

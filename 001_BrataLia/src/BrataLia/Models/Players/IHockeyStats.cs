@@ -1,4 +1,3 @@
-using CM.Common.Library.Bindables;
 using CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey;
 using BrataLia.ViewModels;
 

@@ -1,6 +1,6 @@
-using CM.Common.Library.Bindables;
 using CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey;
 using CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
+using enVisOrHome = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D.enVisOrHome;
 using BrataLia.Converters;
 using BrataLia.Services.Players;
 

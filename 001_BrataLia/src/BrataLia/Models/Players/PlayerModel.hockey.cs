@@ -2,6 +2,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey;
 using CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
+using enVisOrHome = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D.enVisOrHome;
 using BrataLia.Converters;
 using BrataLia.Converters.JsonConverters;
 using BrataLia.Models.Markers;
@@ -15,7 +16,7 @@ using System.Windows;
 namespace BrataLia.Models.Players
 {
     [JsonConverter(typeof(PlayerModelJsonConverter))]
-    public class PlayerModel : BaseModel, IPlayer, IHockeyPlayer
+    public class PlayerModel : BaseModel, IPlayer
     {
         //  Registration Data
         private string _tricode;

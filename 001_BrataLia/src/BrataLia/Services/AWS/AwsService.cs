@@ -1,7 +1,6 @@
 using log4net;
 using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.Win32;
-using BrataLia.Interfaces;
 using BrataLia.Models;
 using BrataLia.Services.Configuration;
 using BrataLia.Services.Shared;

@@ -1,7 +1,5 @@
 namespace BrataLia.Services.Configuration
 {
-    using CM.Common.Library.Models;
-    using ExtensibleSavingTools;
     using BrataLia.Models;
     using System;
     using System.Collections.Generic;

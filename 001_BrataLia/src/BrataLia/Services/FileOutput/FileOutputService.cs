@@ -18,6 +18,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
+using Path = System.IO.Path;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -218,7 +219,7 @@ namespace BrataLia.Services.FileOutput
         private void WriteGameDataFile()
         {
             this.ApplyTeamRecords();
-            _gameDataFileWriter.WriteFile(_scoreboard, fileName: "Game_Data", OmitPlayersOnlyMembersButGameStatsAndHeadshot);
+            _gameDataFileWriter.WriteFile(_scoreboard, rootElement: "Game_Data", OmitPlayersOnlyMembersButGameStatsAndHeadshot);
         }
 
         /// <summary>
@@ -368,7 +369,7 @@ namespace BrataLia.Services.FileOutput
             // Sort Players and Goalies Lists
             List<PlayerModel> awayPlayers = null, homePlayers = null, awayGoalies = null, homeGoalies = null;
 
-            if (_settings.SortOrder == SortOrders.WIS)
+            if (_settings.SortOrder == SortOrders.SHIFT_ICE_TIME_THEN_JERSEY)
             {
                 // Sorts by shift time, longest first, with jersey breaking ties.
                 awayPlayers = awayForwardsList.OrderByDescending(player => player.IceStats.ShiftIceTime).ThenBy(player => player.Jersey).ToList();
@@ -429,7 +430,7 @@ namespace BrataLia.Services.FileOutput
                 FaceoffPredictor = _faceoffPredictor
             };
 
-            _onIceFileWriter.WriteFile(output, fileName: "On_Ice_Players", OmitPlayersOnlyMembersButGameStatsAndHeadshot);
+            _onIceFileWriter.WriteFile(output, rootElement: "On_Ice_Players", OmitPlayersOnlyMembersButGameStatsAndHeadshot);
         }
 
         private void WriteLeadersFile()
@@ -546,7 +547,7 @@ namespace BrataLia.Services.FileOutput
 
             // The combined group has no unofficial fastest-shots list, so that entry keeps
             // whatever default LeaderGroupsOutput gives it.
-            _leadersFileWriter.WriteFile(output, fileName: "Leaders", OmitPlayersOnlyMembersButGameStatsAndHeadshot);
+            _leadersFileWriter.WriteFile(output, rootElement: "Leaders", OmitPlayersOnlyMembersButGameStatsAndHeadshot);
         }
 
         private void WriteChartsFile()
@@ -580,7 +581,7 @@ namespace BrataLia.Services.FileOutput
                 Strength = String.Join("", shots.Select(shot => ";" + StrengthMapper.ToJsonValue(shot.Strength)))
             };
 
-            _shotChartFileWriter.WriteFile(chartsOutput, fileName: "ChartData", OmitPlayersOnlyMembers);
+            _shotChartFileWriter.WriteFile(chartsOutput, rootElement: "ChartData", OmitPlayersOnlyMembers);
         }
 
         private void WritePenaltiesFile()
@@ -591,7 +592,7 @@ namespace BrataLia.Services.FileOutput
             try
             {
                 PenaltiesOutput penaltiesOutput = new PenaltiesOutput(pens);
-                _penaltiesFileWriter.WriteFile(penaltiesOutput, fileName: "Penalties", OmitPlayersOnlyMembers);
+                _penaltiesFileWriter.WriteFile(penaltiesOutput, rootElement: "Penalties", OmitPlayersOnlyMembers);
             }
             catch (Exception ex)
             {
@@ -607,7 +608,7 @@ namespace BrataLia.Services.FileOutput
             try 
             {
                 GoalScorersOutput goalScorersOutput = new GoalScorersOutput(goals);
-                _goalScorersFileWriter.WriteFile(goalScorersOutput, fileName: "GoalScorers", OmitPlayersOnlyMembers);
+                _goalScorersFileWriter.WriteFile(goalScorersOutput, rootElement: "GoalScorers", OmitPlayersOnlyMembers);
             }
             catch (Exception ex)
             {
@@ -624,7 +625,7 @@ namespace BrataLia.Services.FileOutput
 
                 ScoreboardOutput scoreboardOutput = new ScoreboardOutput(_scoreboard, visitorTeam, homeTeam);
 
-                _scoreboardFileWriter.WriteFile(scoreboardOutput, fileName: "Scoreboard", OmitPlayersOnlyMembers);
+                _scoreboardFileWriter.WriteFile(scoreboardOutput, rootElement: "Scoreboard", OmitPlayersOnlyMembers);
             }
             catch (Exception ex)
             {
@@ -650,7 +651,7 @@ namespace BrataLia.Services.FileOutput
                 }
             };
 
-            _playersFileWriter.WriteFile(playersOutput, fileName: "Players", OmitPlayersOnlyMembersButGameStatsAndHeadshot);
+            _playersFileWriter.WriteFile(playersOutput, rootElement: "Players", OmitPlayersOnlyMembersButGameStatsAndHeadshot);
         }
 
         private void WriteShootoutFile()
@@ -679,7 +680,7 @@ namespace BrataLia.Services.FileOutput
                 }
             };
 
-            _shootoutFileWriter.WriteFile(ShootoutOutput, fileName: "Shootout", OmitPlayersOnlyMembers);
+            _shootoutFileWriter.WriteFile(ShootoutOutput, rootElement: "Shootout", OmitPlayersOnlyMembers);
         }
 
         private void WriteTeamStatsFile()
@@ -740,7 +741,7 @@ namespace BrataLia.Services.FileOutput
                 },
             };
 
-            _teamStatsFileWriter.WriteFile(output, fileName: "TeamStats", OmitPlayersOnlyMembers);
+            _teamStatsFileWriter.WriteFile(output, rootElement: "TeamStats", OmitPlayersOnlyMembers);
         }
 
         private void WriteSeasonStatsFile()
@@ -775,7 +776,7 @@ namespace BrataLia.Services.FileOutput
                 Home = BuildPlayerStatsTeam(rightTeamPlayers, player => new SeasonStatsEntryOutput { SeasonStats = player.SeasonStats })
             };
 
-            _seasonStatsFileWriter.WriteFile(output, fileName: "SeasonStats", OmitPlayersOnlyMembers);
+            _seasonStatsFileWriter.WriteFile(output, rootElement: "SeasonStats", OmitPlayersOnlyMembers);
         }
 
         private void WriteCareerStatsFile()
@@ -808,7 +809,7 @@ namespace BrataLia.Services.FileOutput
                 Home = BuildPlayerStatsTeam(rightTeamPlayers, player => new CareerStatsEntryOutput { CareerStats = player.CareerStats })
             };
 
-            _careerStatsFileWriter.WriteFile(output, fileName: "CareerStats", OmitPlayersOnlyMembers);
+            _careerStatsFileWriter.WriteFile(output, rootElement: "CareerStats", OmitPlayersOnlyMembers);
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using BrataLia;
 using BrataLia.Models;
 using BrataLia.Models.License;
 using BrataLia.Services;
-using BrataLia.Services.Updates;
 using System;
 using System.IO;
 using System.Threading;

@@ -43,7 +43,7 @@ namespace BrataLia.Services.Scoring
                 collection.Clear();
                 string scope = isCareer ? "Career" : "Season";
 
-                var teams = await _scoringApi.GetTeamsBySeason(parsedCode);
+                var teams = await _scoringApi.GetTeamsBySeason(parsedCode, null);
                 var players = await _scoringApi.GetPlayersAsync(parsedCode);
                 var stats = await _scoringApi.GetPlayerStatsAsync(parsedCode, null, scope);
 

@@ -100,7 +100,7 @@ namespace BrataLia.Services.Scoring
         }
 
         // ---------- Per-game stats ----------
-        public async Task<(List<MarkerActivity> activities, string firstEventId)> GetOfficialMarkersForVenue(string venue)
+        public async Task<(List<MarkerActivity> activities, string gameId)> GetOfficialMarkersForVenue(string venue)
         {
             var qs = new Dictionary<string, string>
             {

@@ -2,8 +2,6 @@ using log4net;
 using Microsoft.AspNetCore.Http.Connections;
 using Microsoft.AspNetCore.SignalR.Client;
 using CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey;
-using BrataLia.Application;
-using BrataLia.Licensing;
 using BrataLia.Models;
 using BrataLia.Services.Shared;
 using BrataLia.Services.Teams;

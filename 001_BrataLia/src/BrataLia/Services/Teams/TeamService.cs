@@ -1,6 +1,10 @@
 using log4net;
 using CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey;
 using CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
+using enEventStatusDetail = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D.enEventStatusDetail;
+using enMarkerActivityUpdateType = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D.enMarkerActivityUpdateType;
+using enVisOrHome = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D.enVisOrHome;
+using Optics2D = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
 using BrataLia.Models;
 using BrataLia.Models.Markers;
 using BrataLia.Models.Players;
@@ -153,7 +157,7 @@ public class TeamService : ITeamService
     Console.WriteLine($"Team cache updated with {registration.Teams.Count} records.");
   }
 
-  public void UpdateScoreboard(Scoreboard scoreboardData)
+  public void UpdateScoreboard(Optics2D.Scoreboard scoreboardData)
   {
     if (scoreboardData == null)
     {
@@ -171,7 +175,7 @@ public class TeamService : ITeamService
     UpdateTeamFromScoreboard(_scoreboard.RightTeam, scoreboardData);
   }
 
-  private void UpdateTeamFromScoreboard(TeamModel team, Scoreboard updateData)
+  private void UpdateTeamFromScoreboard(TeamModel team, Optics2D.Scoreboard updateData)
   {
     var players = team.Players.ToList();
     if (team.IsHome)

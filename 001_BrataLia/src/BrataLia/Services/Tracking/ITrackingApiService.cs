@@ -1,5 +1,6 @@
 using Google.Protobuf;
 using CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
+using Optics2D = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
 using BrataLia.Services.Shared;
 using BrataLia.Utils;
 using System.Collections.Generic;
@@ -22,9 +23,9 @@ namespace BrataLia.Services.Tracking
         /// <summary>
         /// Looks up markers by venue alone and also returns the end-of-game time as a UTC string.
         /// </summary>
-        Task<(List<MarkerActivity> markers, string endGameDateTimeUTC)> GetOfficialMarkersForVenue(string venue);
+        Task<(List<MarkerActivity> markers, string gameId)> GetOfficialMarkersForVenue(string venue);
         Task<List<MarkerActivity>> GetUnofficialShotsForVenue(string venue, string gameId);
         Task<List<MarkerActivity>> GetUnofficialGoalsForVenue(string venue, string gameId);
-        Task<Scoreboard> GetScoreboardDataForGameAsync(string venue, string gameId);
+        Task<Optics2D.Scoreboard> GetScoreboardDataForGameAsync(string venue, string gameId);
     }
 }

@@ -7,6 +7,7 @@ using log4net;
 using Microsoft.AspNetCore.WebUtilities;
 using Newtonsoft.Json;
 using CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
+using Optics2D = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
 using BrataLia.Services.Configuration;
 using EntityRegistration = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D.EntityRegistration;
 
@@ -150,7 +151,7 @@ namespace BrataLia.Services.Tracking
 			return await SendAsync<List<MarkerActivity>>(venue, url) ?? new List<MarkerActivity>();
 		}
 
-		public async Task<(List<MarkerActivity> markers, string eventId)> GetOfficialMarkersForVenue(string venue)
+		public async Task<(List<MarkerActivity> markers, string gameId)> GetOfficialMarkersForVenue(string venue)
 		{
 			var queryParams = new Dictionary<string, string>
 			{
@@ -193,13 +194,13 @@ namespace BrataLia.Services.Tracking
 			return await SendAsync<List<MarkerActivity>>(venue, url) ?? new List<MarkerActivity>();
 		}
 
-		public async Task<Scoreboard> GetScoreboardDataForGameAsync(string venue, string gameId)
+		public async Task<Optics2D.Scoreboard> GetScoreboardDataForGameAsync(string venue, string gameId)
 		{
 			var queryParams = new Dictionary<string, string> { { "Game", gameId } };
 			string url = QueryHelpers.AddQueryString($"optics2d/v{_apiVersion}/Scoreboards", queryParams);
 
-			var list = await SendAsync<List<Scoreboard>>(venue, url) ?? new List<Scoreboard>();
-			return list.FirstOrDefault() ?? new Scoreboard();
+			var list = await SendAsync<List<Optics2D.Scoreboard>>(venue, url) ?? new List<Optics2D.Scoreboard>();
+			return list.FirstOrDefault() ?? new Optics2D.Scoreboard();
 		}
 	}
 }

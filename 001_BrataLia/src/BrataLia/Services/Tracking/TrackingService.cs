@@ -1,6 +1,7 @@
 using log4net;
 using Microsoft.AspNetCore.SignalR.Client;
 using CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
+using Optics2D = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
 using BrataLia.Models;
 using BrataLia.Models.Markers;
 using BrataLia.Models.Players;
@@ -246,7 +247,7 @@ namespace BrataLia.Services.Tracking
             }
         }
 
-        private void ProcessScoreboard(Scoreboard scoreboardData)
+        private void ProcessScoreboard(Optics2D.Scoreboard scoreboardData)
         {
             _scoreboard.OnUpdate(scoreboardData);
             _teamService.UpdateScoreboard(scoreboardData);
