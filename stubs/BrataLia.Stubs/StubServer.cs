@@ -30,6 +30,7 @@ namespace BrataLia.Stubs
             var builder = WebApplication.CreateBuilder(args);
             builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
             builder.Logging.AddFilter("Microsoft", LogLevel.Warning);
+            builder.Logging.AddFilter("Microsoft.Hosting.Lifetime", LogLevel.Information);
             builder.Services.AddSingleton(new StubState(data, builder.Configuration));
             // Short keep-alives: the app's aux client gives up after its ServerTimeout.
             builder.Services.AddSignalR(o => o.KeepAliveInterval = TimeSpan.FromSeconds(2));

@@ -78,10 +78,10 @@ namespace BrataLia.Services.AWS
                     .Build();
 
                 // Packet handlers run on the thread pool rather than directly in the hub callback.
-                hub.On<byte[]>(Urls.HubMethod, PacketData => Task.Run(() => NewPacket.Invoke(PacketData)));
-                // If the server sends nothing for five seconds, the client treats the connection
-                // as lost. The server must send keep-alives more often than that.
-                hub.ServerTimeout = TimeSpan.FromSeconds(5);
+                hub.On<byte[]>(Urls.HubMethod, PacketData => Task.Run(() => NewPacket?.Invoke(PacketData)));
+                // If the server sends nothing for thirty seconds, the client treats the connection
+                // as lost: twice the server's default keep-alive interval of fifteen seconds.
+                hub.ServerTimeout = TimeSpan.FromSeconds(30);
                 hub.Reconnecting += Reconnecting;
                 hub.Reconnected += Reconnected;
                 hub.Closed += Disconnected;

@@ -634,8 +634,8 @@ namespace BrataLia.Services.Scoring
         public string ParseVenueFromGameId(string? gameId)
         {
             // For example, "a_b_c_d_e_X@y" splits into six parts. The sixth gives "X" and "y", and
-            // "Y" is returned. Fewer than six parts, or no single '@', falls back to the fixed
-            // code below. A null id stays null.
+            // "Y" is returned. Fewer than six parts, or no single '@', falls back to the
+            // league-wide host, as in TrackingService. A null id stays null.
             if (gameId is null) return null;
             var parts = gameId?.Split('_');
             if (parts.Length >= 6)
@@ -644,7 +644,7 @@ namespace BrataLia.Services.Scoring
                 if (teams.Length == 2)
                     return teams[1].ToUpper();
             }
-            return "CBJ";
+            return "JALTADEX";
         }
 
         private void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string? name = null)

@@ -146,18 +146,12 @@ namespace BrataLia.Services.Standings
         }
 
         /// <summary>
-        /// The starting year of the season to request standings for. The PRITANEX season turns over in
-        /// early October, so today's date decides which regular season a standings request should
-        /// cover: before October 1 we're still inside the season that started last fall (so it
-        /// returns last year), on or after October 1 this fall's season is underway (so it
-        /// returns this year).
+        /// The starting year of the season to request standings for, by the same rollover rule as
+        /// every other service (SeasonYear).
         /// </summary>
         private static int GetDefaultSeasonStartYear()
         {
-            DateTime today = DateTime.Today;
-            // Rollover is October 1 local time here, unlike SeasonYear's September 28 Eastern
-            // rule, so the two can disagree between those dates.
-            return today < new DateTime(today.Year, 10, 1) ? today.Year - 1 : today.Year;
+            return Shared.SeasonYear.ForToday();
         }
     }
 }

@@ -123,7 +123,7 @@ namespace BrataLia.Services.Tracking
 		{
 			var queryParams = new Dictionary<string, string>
 			{
-				{ "Year", (season ?? DateTime.Today.Year).ToString() }
+				{ "Year", (season ?? Shared.SeasonYear.ForToday()).ToString() }
 			};
 			string url = QueryHelpers.AddQueryString($"optics2d/v{_apiVersion}/GameSchedule", queryParams);
 
