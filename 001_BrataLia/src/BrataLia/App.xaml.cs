@@ -36,6 +36,10 @@ namespace BrataLia
         public IServiceProvider ServiceProvider { get; private set; }
         public App()
         {
+            // Logging is configured first, so everything below can log, and logged errors reach
+            // the error reporter and the recent-log buffer through the configured appenders.
+            XmlConfigurator.Configure(LogManager.GetRepository(typeof(App).Assembly),
+                new System.IO.FileInfo(System.IO.Path.Combine(AppContext.BaseDirectory, "log4net.config")));
             var services = new ServiceCollection();
 
             // Transient so each resolve gets a fresh window bound to a new view model; a closed
