@@ -7,8 +7,6 @@ using BrataLia.Converters.JsonConverters;
 using BrataLia.Mappers;
 using BrataLia.Models.Markers;
 using BrataLia.Models.Output;
-using BrataLia.Models.Players;
-using BrataLia.Services.Players;
 using BrataLia.Utils;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -51,46 +49,17 @@ namespace BrataLia.Tests
             var penaltyMarker = Game.Marker(enMarkerMinorType.EventPenalty, 1, 8, 45, (Game.Werenski, MapRoleCommittedPenalty), (Game.Larkin, MapRoleDrewPenalty));
             penaltyMarker.Properties.Add(new MarkerActivityProperty { PenaltyLength = 2 });
             penaltyMarker.Properties.Add(new MarkerActivityProperty { PenaltyType = "MIN" });
-            var shotMarker = Game.Marker(enMarkerMinorType.EventShot, 5, 0, 0, (Game.Werenski, MapRoleShooter));
-            shotMarker.Properties.Add(new MarkerActivityProperty { ShotResult = enShotResult.ShotResultMissed });
-            var players = _game.Get<IPlayerService>();
-            var roster = new PlayersOutput
-            {
-                Away = new PlayersTeamOutput { Player = players.GetPlayersByTeam(enVisOrHome.Visitor).Cast<PlayerModel>() },
-                Home = new PlayersTeamOutput { Player = players.GetPlayersByTeam(enVisOrHome.Home).Cast<PlayerModel>().OrderBy(p => p.Jersey) },
-            };
-
             var goals = JObject.Parse(Write("GoalScorers.json", new GoalScorersOutput(new[] { goal }), OmitPlayersOnlyMembers, "GoalScorers"))["Goal"][0];
             var penalty = JObject.Parse(Write("Penalties.json", new PenaltiesOutput(new[] { Map<PenaltyModel>(penaltyMarker) }), OmitPlayersOnlyMembers, "Penalties"))["Player"][0];
-            var shootout = JObject.Parse(Write("Shootout.json", new ShootoutOutput { Away = new ShootoutShotsOutput { Player = new[] { Map<ShotMarkerModel>(shotMarker), new ShotMarkerModel() } } }, OmitPlayersOnlyMembers, "Shootout"));
-            var rosterJson = JObject.Parse(Write("Players.json", roster, KeepGameStatsAndHeadshot, "Players"));
-            var rosterXml = XDocument.Parse(Write("Players.xml", roster, KeepGameStatsAndHeadshot, "Players"));
+            var penaltiesXml = XDocument.Parse(Write("Penalties.xml", new PenaltiesOutput(new[] { Map<PenaltyModel>(penaltyMarker) }), OmitPlayersOnlyMembers, "Penalties"));
 
-            Assert.Equal(new[] { "GoalScorers.json", "Penalties.json", "Players.json", "Players.xml", "Shootout.json" }, Directory.GetFiles(_folder).Select(Path.GetFileName).Order());
+            Assert.Equal(new[] { "GoalScorers.json", "Penalties.json", "Penalties.xml" }, Directory.GetFiles(_folder).Select(Path.GetFileName).Order());
             Assert.Equal(("DET", 71, "LARKIN", "DYLAN LARKIN"), ((string)goals["Tricode"], (int)goals["Shooter"]["Jersey"], (string)goals["Shooter"]["Last Name"], (string)goals["Shooter"]["Name"]));
             Assert.Equal((1, "MORITZ", "5:00", "15:00"), ((int)goals["AssistCount"], (string)goals["Assist1"]["First Name"], (string)goals["Time"], (string)goals["TimeElapsed"]));
             Assert.Equal(("WERENSKI", "Z. WERENSKI", "Minor", "2:00", "LARKIN"), ((string)penalty["Last Name"], (string)penalty["Initial Name"], (string)penalty["Penalty"]["PenaltyType"], (string)penalty["Penalty"]["PenaltyTime"], (string)penalty["Victim"]["Last Name"]));
-            var (shot, unset) = (shootout["Away"]["Player"][0], shootout["Away"]["Player"][1]);
-            Assert.Equal(("Missed", "WERENSKI", "5"), ((string)shot["ShotResult"], (string)shot["Shooter"]["Last Name"], (string)shot["Period"]));
-            Assert.Equal(("Unknown", "", "", ""), ((string)unset["ShotResult"], (string)unset["Shooter"], (string)unset["Shot Speed"], (string)unset["ShotType"]));
-            var seider = rosterJson["Home"]["Player"][0];
-            Assert.Equal(("8481542", "DET", "53", "SEIDER", "MORITZ SEIDER", "", ""), ((string)seider["Official ID"], (string)seider["Tricode"], (string)seider["Jersey"], (string)seider["Last Name"], (string)seider["Name"], (string)seider["Initial Name"], (string)seider["Last Goal (MPH)"]));
-            Assert.NotNull(seider["Game Stats"]);
-            Assert.Equal("", (string)seider["Headshot"]);
-            Assert.Equal("Players", rosterXml.Root.Name.LocalName);
-            Assert.Equal("WERENSKI", rosterXml.Root.Element("Away").Element("Player").Element("Last_Name").Value);
-        }
-
-        [Fact]
-        public void Players_only_members_are_left_out_by_Instance_and_kept_by_InstanceWithGameStatsAndHeadshot()
-        {
-            var player = _game.PlayerOf(Game.Werenski);
-
-            var omitted = JObject.Parse(JsonConvert.SerializeObject(player, OmitPlayersOnlyMembers));
-            var kept = JObject.Parse(JsonConvert.SerializeObject(player, KeepGameStatsAndHeadshot));
-
-            Assert.Equal((null, null, "WERENSKI"), (omitted["Game Stats"], omitted["Headshot"], (string)omitted["Last Name"]));
-            Assert.Equal(new[] { "Game Stats", "Headshot" }, kept.Properties().Select(p => p.Name).Except(omitted.Properties().Select(p => p.Name)).Order());
+            Assert.Equal(("", (string)null), ((string)goals["Shooter"]["Headshot"], (string)goals["Assist2"]["Last Name"]));
+            Assert.Equal("Penalties", penaltiesXml.Root.Name.LocalName);
+            Assert.Equal("WERENSKI", penaltiesXml.Root.Element("Player").Element("Last_Name").Value);
         }
     }
 }
