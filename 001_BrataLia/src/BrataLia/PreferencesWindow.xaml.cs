@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using BrataLia.Services.Configuration;
 using BrataLia.Services.FileOutput;
 using BrataLia.Services.License;
@@ -58,24 +57,19 @@ namespace BrataLia
         /// </summary>
         public void OnFolderDialogClicked(object sender, RoutedEventArgs e)
         {
-            using var dialog = new CommonOpenFileDialog();
-            dialog.Title = "Select a Directory";
-            dialog.IsFolderPicker = true;
-            dialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-            dialog.AddToMostRecentlyUsedList = true;
-            dialog.AllowNonFileSystemItems = false;
-            dialog.DefaultDirectory = AppDomain.CurrentDomain.BaseDirectory;
-            dialog.EnsureFileExists = true;
-            dialog.EnsurePathExists = true;
-            dialog.EnsureReadOnly = false;
-            dialog.EnsureValidNames = true;
-            dialog.Multiselect = false;
-            dialog.ShowPlacesList = true;
+            var dialog = new Microsoft.Win32.OpenFolderDialog
+            {
+                Title = "Select a Directory",
+                InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop),
+                DefaultDirectory = AppDomain.CurrentDomain.BaseDirectory,
+                AddToRecent = true,
+                Multiselect = false,
+            };
 
             // Only an OK result changes the path, and it goes just into the text box; it is stored
             // on Save.
-            if (dialog.ShowDialog() == CommonFileDialogResult.Ok)
-                txtOutputFilePath.Text = dialog.FileName;
+            if (dialog.ShowDialog(this) == true)
+                txtOutputFilePath.Text = dialog.FolderName;
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace BrataLia.Extensions
 {
     public static class ColumnHeaderUnits
     {
-        public static string UnitLabel(DataGridColumnUnit unit) => unit switch
+        public static string UnitLabel(this DataGridColumnUnit unit) => unit switch
         {
             DataGridColumnUnit.Speed    => UnitsDisplay.Instance.SpeedUnitLabel,
             DataGridColumnUnit.Distance => UnitsDisplay.Instance.DistanceUnitLabel,

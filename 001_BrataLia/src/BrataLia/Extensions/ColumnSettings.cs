@@ -13,7 +13,7 @@ namespace BrataLia.Extensions
             return (string)obj.GetValue(KeyProperty);
         }
 
-        public static void SetKey(DependencyObject obj, string value) {
+        public static void SetKey(this DependencyObject obj, string value) {
             obj.SetValue(KeyProperty, value);
         }
 
@@ -24,10 +24,10 @@ namespace BrataLia.Extensions
             DependencyProperty.RegisterAttached("HeaderUnit", typeof(DataGridColumnUnit), typeof(ColumnSettings),
                 new PropertyMetadata(DataGridColumnUnit.None));
 
-        public static DataGridColumnUnit GetHeaderUnit(DependencyObject obj)
+        public static DataGridColumnUnit GetHeaderUnit(this DependencyObject obj)
             => (DataGridColumnUnit)obj.GetValue(HeaderUnitProperty);
 
-        public static void SetHeaderUnit(DependencyObject obj, DataGridColumnUnit value)
+        public static void SetHeaderUnit(this DependencyObject obj, DataGridColumnUnit value)
             => obj.SetValue(HeaderUnitProperty, value);
     }
 }

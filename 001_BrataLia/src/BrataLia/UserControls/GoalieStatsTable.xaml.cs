@@ -28,7 +28,7 @@ namespace BrataLia.UserControls
             new PropertyMetadata("SeasonStats", OnStatsScopeChanged)
         );
 
-        private static readonly DurationConverter    _durationConverter    = new();
+        private static readonly Converters.DurationConverter _durationConverter    = new();
         private static readonly SpeedConverter       _speedConverter       = new();
         private static readonly DistanceConverter    _distanceConverter    = new();
         private static readonly SavePctConverter     _savePctConverter     = new();

@@ -33,7 +33,7 @@ namespace BrataLia.UserControls
         /// rebuilt on each scope change.
         /// </summary>
         private static readonly PlusMinusConverter _plusMinusConverter = new PlusMinusConverter();
-        private static readonly DurationConverter _durationConverter = new DurationConverter();
+        private static readonly Converters.DurationConverter _durationConverter = new();
         private static readonly PercentageConverter _percentageConverter = new PercentageConverter();
 
         public PlayerStatsTable()

@@ -1,4 +1,5 @@
 using System;
+using BrataLia.Commands;
 using System.Windows.Input;
 
 namespace BrataLia.ViewModels
@@ -53,7 +54,7 @@ namespace BrataLia.ViewModels
         /// The button doubles as "Cancel" while connecting and "Close" after a failure.
         /// Cancellation is requested only once.
         /// </summary>
-        public ICommand CancelCommand => new RelayCommand(() =>
+        public ICommand CancelCommand => new CheckBoxCommand(() =>
         {
             // Once a failure is shown, the same button only closes the dialog and never requests
             // cancellation.
@@ -71,18 +72,5 @@ namespace BrataLia.ViewModels
                 OnCancelRequested?.Invoke();
             }
         });
-
-        /// <summary>
-        /// Minimal command that can always execute; CanExecuteChanged is a no-op, so the button's
-        /// enabled state never changes from this command.
-        /// </summary>
-        private class RelayCommand : ICommand
-        {
-            private readonly Action _execute;
-            public RelayCommand(Action execute) => _execute = execute;
-            public event EventHandler CanExecuteChanged { add { } remove { } }
-            public bool CanExecute(object parameter) => true;
-            public void Execute(object parameter) => _execute();
-        }
     }
 }

@@ -32,6 +32,12 @@ using CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
 using BrataLia.Services.Diagnostics;
 using BrataLia.Services.License;
 using Licensing.License;
+using enClockState = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D.enClockState;
+using enVisOrHome = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D.enVisOrHome;
+using MarkerActivity = CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.MarkerActivity;
+using enMarkerMinorType = CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enMarkerMinorType;
+using enMarkerActivityUpdateType = CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enMarkerActivityUpdateType;
+using CompactPlayerSpec = CALLEMEX.OASIS.Protocols.Level2Aux.Hockey.CompactPlayerSpec;
 
 namespace BrataLia.ViewModels
 {
@@ -647,7 +653,7 @@ namespace BrataLia.ViewModels
                 {
                     PenaltyModel newPenalty = (PenaltyModel)penalty.ToModel();
 
-                    if (penalty.UpdateType == enMarkerActivityUpdateType.MaUpdateTypeAdd)
+                    if (penalty.UpdateType == enMarkerActivityUpdateType.MaUpdateTypeNew)
                     {
                         Penalties.Add(newPenalty);
                     }
