@@ -44,10 +44,7 @@ namespace BrataLia
 
             // Transient so each resolve gets a fresh window bound to a new view model; a closed
             // WPF window cannot be shown again.
-            services.AddTransient(provider => new MainWindow
-            {
-                DataContext = provider.GetRequiredService<MainWindowViewModel>()
-            });
+            services.AddTransient(provider => new MainWindow(provider.GetRequiredService<MainWindowViewModel>()));
             
             services.AddTransient<LoadHistoricalGameViewModel>();
             services.AddTransient<MainWindowViewModel>();

@@ -142,11 +142,13 @@ namespace BrataLia.ViewModels
             _auxService = awsService;
             _auxService.OnConnected += OnConnected;
             _auxService.OnDisconnected += OnDisconnected;
+            _auxService.OnReconnecting += OnReconnecting;
             _auxService.NewPacket += NewAuxPacket;
 
             _trackingService = trackingService;
             _trackingService.OnConnected += OnConnected;
             _trackingService.OnDisconnected += OnDisconnected;
+            _trackingService.OnReconnecting += OnReconnecting;
             _trackingService.OnHeartbeat += () => ReassessLicense();
             _trackingService.OnScoreboardUpdated += (clockState) =>
             {

@@ -50,8 +50,13 @@ namespace BrataLia.Views
         private readonly ILicenseStore _licenseStore;
         private readonly IHeadshotPathService _headshots;
 
-        public MainWindow()
+        /// <summary>
+        /// The view model is set before the saved venue and units are restored below, so the
+        /// bindings carry the restored values to it instead of overwriting them with its defaults.
+        /// </summary>
+        public MainWindow(MainWindowViewModel viewModel)
         {
+            DataContext = viewModel;
             this.Loaded += MainWindow_Loaded;
 
             _errorTextRemoval = new System.Timers.Timer();
