@@ -15,9 +15,12 @@ using Xunit;
 
 namespace BrataLia.Tests
 {
-    /// <summary>The tests of this collection share ServiceLocator.ServiceProvider, so they run one at a time.</summary>
+    /// <summary>
+    /// The tests of this collection share ServiceLocator.ServiceProvider, ProgramData's BrataLia
+    /// folder and the stand-in on 127.0.0.1:5226 (StandIn), so they run one at a time.
+    /// </summary>
     [CollectionDefinition("App services")]
-    public class AppServicesCollection { }
+    public class AppServicesCollection : ICollectionFixture<StandIn> { }
 
     /// <summary>
     /// A small game built as the program builds it: the services registered as App.xaml.cs
