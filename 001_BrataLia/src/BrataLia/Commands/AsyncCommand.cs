@@ -30,7 +30,7 @@ namespace BrataLia.Commands
 
       async void ICommand.Execute(object parameter)
       {
-         var task = ExecuteAsync(parameter);
+         var task = YieldThenExecuteAsync(parameter);
          RunningTasks.Add(task);
          CommandManager.InvalidateRequerySuggested();
          try
@@ -46,6 +46,16 @@ namespace BrataLia.Commands
             RunningTasks.Remove(task);
             CommandManager.InvalidateRequerySuggested();
          }
+      }
+
+      /// <summary>
+      /// Yields first, so the run is listed in RunningTasks, and a watcher has attached its
+      /// progress and cancellation, before the command's first step reports anything.
+      /// </summary>
+      private async Task YieldThenExecuteAsync(object parameter)
+      {
+         await Task.Yield();
+         await ExecuteAsync(parameter);
       }
    }
 }
