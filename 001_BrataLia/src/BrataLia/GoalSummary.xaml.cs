@@ -11,6 +11,7 @@ using BrataLia.Extensions;
 using BrataLia.Models;
 using System.Collections.ObjectModel;
 using CALLEMEX.OASIS.Protocols.Level2Tracking;
+using Optics2D = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
 
 namespace BrataLia
 {

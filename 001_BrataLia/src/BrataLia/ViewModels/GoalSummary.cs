@@ -5,6 +5,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using CALLEMEX.OASIS.Protocols.Level2Tracking;
+using Optics2D = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
 
 namespace BrataLia.ViewModels
 {
