@@ -10,6 +10,7 @@ using BrataLia.Services.AWS;
 using BrataLia.Services.Auth;
 using BrataLia.Services.Configuration;
 using BrataLia.Services.Diagnostics;
+using BrataLia.Services.FileOutput;
 using BrataLia.Services.License;
 using BrataLia.Services.Markers;
 using BrataLia.Services.Players;
@@ -96,6 +97,9 @@ namespace BrataLia.Tests
             s.AddSingleton<IPlayerService, PlayerService>();
             s.AddSingleton<ITeamService, TeamService>();
             s.AddSingleton<IScoreboardService, ScoreboardService>();
+            s.AddSingleton<IFileOutputService, FileOutputService>();
+            s.AddSingleton<IHeadshotPathService, HeadshotPathService>();
+            s.AddSingleton<IRestStatsService, RestStatsService>();
             s.AddSingleton<IAwsService, AwsService>();
             s.AddSingleton<IScoringService, ScoringService>();
             s.AddSingleton<IScoringApiService, ScoringApiService>();
