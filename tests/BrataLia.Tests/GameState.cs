@@ -1,15 +1,7 @@
-using System.Reflection;
 using Microsoft.Extensions.DependencyInjection;
 using CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
-using BrataLia.Mappers;
 using BrataLia.Models.Players;
-using BrataLia.Services.Configuration;
-using BrataLia.Services.FileOutput;
-using BrataLia.Services.Markers;
 using BrataLia.Services.Players;
-using BrataLia.Services.Scoreboard;
-using BrataLia.Services.Scoring;
-using BrataLia.Services.Shared;
 using BrataLia.Services.Teams;
 using Xunit;
 
@@ -35,24 +27,7 @@ namespace BrataLia.Tests
 
         public Game()
         {
-            var services = new ServiceCollection();
-            services.AddSingleton<ScoreboardModel>();
-            services.AddSingleton<ISettingsService, SettingsService>();
-            services.AddSingleton<ITricodeOverrideStore, TricodeOverrideStore>();
-            services.AddSingleton<IMarkerMapper, MarkerMapper>();
-            services.AddSingleton<IStandingsMapper, StandingsMapper>();
-            services.AddSingleton<IPlayerService, PlayerService>();
-            services.AddSingleton<ITeamService, TeamService>();
-            services.AddSingleton<IScoreboardService, ScoreboardService>();
-            services.AddSingleton<IHeadshotPathService, HeadshotPathService>();
-            services.AddSingleton<IScoringService, ScoringService>();
-            services.AddSingleton<IScoringApiService, ScoringApiService>();
-            services.AddSingleton<ISessionManager, SessionManager>();
-            // MarkerService needs WPF in its constructor; TeamService only subscribes to it here.
-            services.AddSingleton(DispatchProxy.Create<IMarkerService, NoMarkers>());
-            services.AddHttpClient();
-            Services = services.BuildServiceProvider();
-            ServiceLocator.ServiceProvider = Services;
+            Services = StandIn.NewServices();
 
             var registration = new EntityRegistration();
             registration.Teams.Add(new Team { OfficialId = "29", Code = "CBJ", City = "COLUMBUS", Mascot = "BLUE JACKETS", FullName = "COLUMBUS BLUE JACKETS", VisOrHome = enVisOrHome.Visitor });
@@ -78,11 +53,6 @@ namespace BrataLia.Tests
             foreach (var (id, role) in participants)
                 marker.Participants.Add(new MarkerActivityParticipant { EntityId = id, Role = role });
             return marker;
-        }
-
-        public class NoMarkers : DispatchProxy
-        {
-            protected override object Invoke(MethodInfo method, object[] args) => null;
         }
     }
 }

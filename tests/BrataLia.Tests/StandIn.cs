@@ -94,6 +94,7 @@ namespace BrataLia.Tests
             // MarkerService's constructor needs WPF (BindingOperations): a do-nothing one stands in.
             s.AddSingleton(DispatchProxy.Create<IMarkerService, Blank>());
             s.AddSingleton<IStandingsMapper, StandingsMapper>();
+            s.AddSingleton<IMarkerMapper, MarkerMapper>();
             s.AddSingleton<IPlayerService, PlayerService>();
             s.AddSingleton<ITeamService, TeamService>();
             s.AddSingleton<IScoreboardService, ScoreboardService>();
