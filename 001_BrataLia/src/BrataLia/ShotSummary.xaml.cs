@@ -17,11 +17,19 @@ namespace BrataLia
         public ShotSummary(ShotSummaryViewModel viewModel)
         {
             InitializeComponent();
-            DataContext = _vm = viewModel;
+            _vm = viewModel;
             _vm.PropertyChanged += (_, _) => ((CollectionViewSource)Resources["ShotList"]).View?.Refresh();
         }
 
-        public void Initialize(enVisOrHome team, bool showGoalsOnly) => _vm.Initialize(team, showGoalsOnly);
+        /// <summary>
+        /// The DataContext is set only after the view model is initialized: its check-box setters
+        /// raise no change, so the bindings have to read the initialized values.
+        /// </summary>
+        public void Initialize(enVisOrHome team, bool showGoalsOnly)
+        {
+            _vm.Initialize(team, showGoalsOnly);
+            DataContext = _vm;
+        }
 
         private void Shots_Filter(object sender, FilterEventArgs e)
         {

@@ -20,6 +20,17 @@ namespace BrataLia.UserControls
                 typeof(PlayerGoalControl),
                 new PropertyMetadata(null, OnLastGoalChanged));
 
+        /// <summary>
+        /// The goal's speed, converted by the host's binding, so it follows a units switch even
+        /// while LastGoal stays the same object.
+        /// </summary>
+        public static readonly DependencyProperty ShotSpeedDisplayProperty =
+            DependencyProperty.Register(
+                nameof(ShotSpeedDisplay),
+                typeof(object),
+                typeof(PlayerGoalControl),
+                new PropertyMetadata(null));
+
         public static readonly DependencyProperty TeamColorProperty =
             DependencyProperty.Register(
                 nameof(TeamColor),
@@ -53,6 +64,12 @@ namespace BrataLia.UserControls
         {
             get => (GoalMarkerModel)GetValue(LastGoalProperty);
             set => SetValue(LastGoalProperty, value);
+        }
+
+        public object ShotSpeedDisplay
+        {
+            get => GetValue(ShotSpeedDisplayProperty);
+            set => SetValue(ShotSpeedDisplayProperty, value);
         }
 
         public string TeamColor

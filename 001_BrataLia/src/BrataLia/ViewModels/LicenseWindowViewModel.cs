@@ -544,6 +544,7 @@ namespace BrataLia.ViewModels
             OnPropertyChanged(nameof(StatusMessageBorderBrush));
             OnPropertyChanged(nameof(StatusMessageTextBrush));
             OnPropertyChanged(nameof(LicenseStatusText));
+            OnPropertyChanged(nameof(LicenseFileExists));
             OnPropertyChanged(nameof(PasswordChangeRequired));
             OnPropertyChanged(nameof(CanDeactivate));
             OnPropertyChanged(nameof(CanToggleScheduleDeactivation));

@@ -72,6 +72,11 @@ namespace BrataLia.Views
 
             InitializeComponent();
 
+            // InternalGrid.Name doubles as the JSON property key for this grid, both when
+            // loading and in SaveUiSettings. Renaming it orphans any saved layout.
+            LeftPlayersOnIceTable.InternalGrid.Name = "LeftTeamPlayersOnIceGrid";
+            RightPlayersOnIceTable.InternalGrid.Name = "RightTeamPlayersOnIceGrid";
+
             try
             {
                 using (StreamReader sr = new StreamReader(_settings.UiSettingsFilePath))
@@ -86,12 +91,7 @@ namespace BrataLia.Views
                 // grids at their defaults.
                 ImperialMenuItem.IsChecked = (bool)uiSettings?.Property(IMPERIAL_MENU_ITEM_FIELD)?.Value?.ToObject<bool>();
                 MetricMenuItem.IsChecked = (bool)uiSettings?.Property(METRIC_MENU_ITEM_FIELD)?.Value?.ToObject<bool>();
-                // InternalGrid.Name doubles as the JSON property key for this grid, both when
-                // loading and in SaveUiSettings. Renaming it orphans any saved layout.
-                LeftPlayersOnIceTable.InternalGrid.Name = "LeftTeamPlayersOnIceGrid";
-                RightPlayersOnIceTable.InternalGrid.Name = "RightTeamPlayersOnIceGrid";
-                // The players-on-ice grids are configured here, straight after their names are
-                // set.
+                // The players-on-ice grids are configured here; their names are set above.
                 LoadDataGridSettings();
             }
             catch (Exception ex)
@@ -274,20 +274,29 @@ namespace BrataLia.Views
             var leftRosterGoalieSettings = CreateGridSetting(LeftRosterGoalieTable.InternalGrid);
             var rightRosterGoalieSettings = CreateGridSetting(RightRosterGoalieTable.InternalGrid);
 
+            // The file's other entries (the Around the League time zone) are kept; an empty or
+            // unparseable file starts a new object.
+            JObject settingsJson;
+            try
+            {
+                settingsJson = JObject.Parse(File.ReadAllText(_settings.UiSettingsFilePath));
+            }
+            catch (JsonReaderException)
+            {
+                settingsJson = new JObject();
+            }
+
             // Units and venue are taken from the view model, not from the menu items or combo box.
             // Grid entries are keyed by each grid's Name.
-            var settingsJson = new JObject
-            {
-                new JProperty(SELECTED_VENUE_FIELD, _mwvm.SelectedVenue),
-                new JProperty(IMPERIAL_MENU_ITEM_FIELD, _mwvm.IsImperialChecked),
-                new JProperty(METRIC_MENU_ITEM_FIELD, _mwvm.IsMetricChecked),
-                new JProperty(LeftPlayersOnIceTable.InternalGrid.Name, leftPlayersOnIceSetting),
-                new JProperty(RightPlayersOnIceTable.InternalGrid.Name, rightPlayersOnIceSetting),
-                new JProperty(LeftRosterSkaterTable.InternalGrid.Name, leftRosterSkaterSettings),
-                new JProperty(RightRosterSkaterTable.InternalGrid.Name, rightRosterSkaterSettings),
-                new JProperty(LeftRosterGoalieTable.InternalGrid.Name, leftRosterGoalieSettings),
-                new JProperty(RightRosterGoalieTable.InternalGrid.Name, rightRosterGoalieSettings)
-            };
+            settingsJson[SELECTED_VENUE_FIELD] = _mwvm.SelectedVenue;
+            settingsJson[IMPERIAL_MENU_ITEM_FIELD] = _mwvm.IsImperialChecked;
+            settingsJson[METRIC_MENU_ITEM_FIELD] = _mwvm.IsMetricChecked;
+            settingsJson[LeftPlayersOnIceTable.InternalGrid.Name] = leftPlayersOnIceSetting;
+            settingsJson[RightPlayersOnIceTable.InternalGrid.Name] = rightPlayersOnIceSetting;
+            settingsJson[LeftRosterSkaterTable.InternalGrid.Name] = leftRosterSkaterSettings;
+            settingsJson[RightRosterSkaterTable.InternalGrid.Name] = rightRosterSkaterSettings;
+            settingsJson[LeftRosterGoalieTable.InternalGrid.Name] = leftRosterGoalieSettings;
+            settingsJson[RightRosterGoalieTable.InternalGrid.Name] = rightRosterGoalieSettings;
 
             _uiSettingsWriter.WriteJsonFile(settingsJson, null);
         }
