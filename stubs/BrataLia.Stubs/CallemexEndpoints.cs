@@ -1,5 +1,6 @@
-// Stands in for the CALLEMEX data hubs' HTTP side: the per-hub login (services.md §3.1) and the
-// REST data APIs (§3.3). Users come from <data>/users.json; answers from <data>/<hub>/*.json.
+// Stands in for the CALLEMEX data hubs' HTTP side: the per-hub login that issues the bearer token
+// and the scoring and tracking REST data APIs. Users come from <data>/users.json; answers from
+// <data>/<hub>/*.json.
 using System.Text;
 using System.Text.Json;
 
@@ -13,8 +14,8 @@ namespace BrataLia.Stubs
 
         public static void Map(WebApplication app, StubState state)
         {
-            // POST (or PUT) /{aux|scoring|optics2d}/v{ver}/auth/login {"username","password"} -> {"token"}
-            app.MapMethods("/{hub:regex(^(aux|scoring|optics2d)$)}/{version:regex(^v)}/auth/login", ["POST", "PUT"],
+            // POST /{aux|scoring|optics2d}/v{ver}/auth/login {"username","password"} -> {"token"}
+            app.MapPost("/{hub:regex(^(aux|scoring|optics2d)$)}/{version:regex(^v)}/auth/login",
                 async (HttpContext ctx) =>
                 {
                     Credentials? given;

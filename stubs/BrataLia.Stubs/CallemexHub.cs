@@ -1,7 +1,9 @@
-// Stands in for the three CALLEMEX SignalR data hubs (services.md §3.2) at
+// Stands in for the three CALLEMEX SignalR data hubs that push a venue's live packets, at
 // /signalr/hubs/{scoringHub|optics2dHub|auxHub}/{venue}: on connect it pushes to the caller, in
 // file-name order, each packet of <data>/packets/<scoring|optics2d|aux>/<venue>/*.json (one
-// protobuf-JSON packet per file) as protobuf bytes. The token check is in StubServer's gate.
+// protobuf-JSON packet per file) as protobuf bytes. PROD1 and PROD2 connect with no venue and get
+// the packets directly under <data>/packets/<scoring|optics2d|aux>/. The token check is in
+// StubServer's gate.
 using Google.Protobuf;
 using Microsoft.AspNetCore.SignalR;
 
@@ -24,8 +26,8 @@ namespace BrataLia.Stubs
         {
             var http = Context.GetHttpContext()!;
             var feed = _state.Feeds[(string)http.GetRouteValue("hubName")!];
-            var venue = (string)http.GetRouteValue("venue")!;
-            var folder = _state.PathOf("packets", feed.Folder, venue);
+            var venue = (string?)http.GetRouteValue("venue");
+            var folder = venue == null ? _state.PathOf("packets", feed.Folder) : _state.PathOf("packets", feed.Folder, venue);
             var client = _hubs.Clients.Client(Context.ConnectionId);
             _ = Task.Run(async () =>
             {

@@ -1,5 +1,5 @@
-// Stands in for the PRITANEX stats feed (services.md §3.4): GET /feed/standings and /feed/scores
-// answer <data>/feed/standings.json and scores.json when ?auth= is a token
+// Stands in for the PRITANEX stats feed of standings and scores: GET /feed/standings and
+// /feed/scores answer <data>/feed/standings.json and scores.json when ?auth= is a token
 // {user}|{unixMillis}|{sha1-hex(user + unixMillis + key)} of a user in <data>/feed/users.json.
 using System.Security.Cryptography;
 using System.Text;

@@ -1,6 +1,6 @@
-// Stands in for the licence server (services.md §3.5) and licence hub (§3.6), which always
-// refuse and issue nothing (every /api/license/... answers 401; /hubs/license is refused in
-// StubServer's gate), and for the error-report ingest (§3.7), which records what it accepts in
+// Stands in for the licence server and the licence hub, which always refuse and issue nothing
+// (every /api/license/... answers 401; /hubs/license is refused in StubServer's gate), and for
+// the error-report ingest, which records what it accepts in
 // <data>/received/error-reports.jsonl when X-BrataLia-Ingest-Key matches <data>/ingest-key.txt.
 using System.Text.Json;
 

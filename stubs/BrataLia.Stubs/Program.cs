@@ -3,4 +3,4 @@
 using BrataLia.Stubs;
 
 var options = new ConfigurationBuilder().AddCommandLine(args).Build();
-StubServer.Build(options["data"] ?? "stubs/sample-data", int.Parse(options["port"] ?? "5226"), args).Run();
+StubServer.Build(options["data"] ?? "stubs/sample-data", int.Parse(options["port"] ?? "5226")).Run();

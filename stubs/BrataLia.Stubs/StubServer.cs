@@ -4,7 +4,6 @@
 // everything it answers comes from the data folder.
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
-using System.Text.RegularExpressions;
 using Google.Protobuf;
 using Aux = CALLEMEX.OASIS.Protocols.Level2Aux.Hockey;
 using Scoring = CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey;
@@ -16,10 +15,8 @@ namespace BrataLia.Stubs
     {
         /// <summary>
         /// Builds the stand-in over <paramref name="dataFolder"/> on http://127.0.0.1:<paramref name="port"/>.
-        /// Port 0 picks a free port: read it from app.Urls after StartAsync. Optional args are
-        /// configuration (e.g. --scoringHubMethod X) for the hub names and methods.
         /// </summary>
-        public static WebApplication Build(string dataFolder, int port, params string[] args)
+        public static WebApplication Build(string dataFolder, int port)
         {
             var data = Path.GetFullPath(dataFolder);
             if (!Directory.Exists(data))
@@ -27,11 +24,11 @@ namespace BrataLia.Stubs
                 throw new DirectoryNotFoundException($"Stub data folder not found: {data}");
             }
 
-            var builder = WebApplication.CreateBuilder(args);
+            var builder = WebApplication.CreateBuilder();
             builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
             builder.Logging.AddFilter("Microsoft", LogLevel.Warning);
             builder.Logging.AddFilter("Microsoft.Hosting.Lifetime", LogLevel.Information);
-            builder.Services.AddSingleton(new StubState(data, builder.Configuration));
+            builder.Services.AddSingleton(new StubState(data));
             // Short keep-alives: the app's aux client gives up after its ServerTimeout.
             builder.Services.AddSignalR(o => o.KeepAliveInterval = TimeSpan.FromSeconds(2));
 
@@ -56,8 +53,10 @@ namespace BrataLia.Stubs
             LicenseEndpoints.Map(app, state);
 
             // One pattern for the three hubs; the hub reads hubName and venue from the route.
-            var names = string.Join("|", state.Feeds.Keys.Select(Regex.Escape));
-            app.MapHub<CallemexHub>($"/signalr/hubs/{{hubName:regex(^({names})$)}}/{{venue}}");
+            // PROD1 and PROD2 connect without a venue, to the hub name alone.
+            var hubs = $"/signalr/hubs/{{hubName:regex(^({string.Join("|", state.Feeds.Keys)})$)}}";
+            app.MapHub<CallemexHub>(hubs + "/{venue}");
+            app.MapHub<CallemexHub>(hubs);
             return app;
         }
     }
@@ -70,19 +69,20 @@ namespace BrataLia.Stubs
     {
         private readonly ConcurrentDictionary<string, bool> _tokens = new();
 
-        public StubState(string dataFolder, IConfiguration config)
+        public StubState(string dataFolder)
         {
             DataFolder = dataFolder;
-            Feeds = new Dictionary<string, HubFeed>(StringComparer.OrdinalIgnoreCase);
-            Add(config, "scoring", Scoring.OASISLevel2ScoringPacket.Parser, "ScoringPacket");
-            Add(config, "optics2d", Tracking.OASISLevel2TrackingPacket.Parser, "TrackingPacket");
-            Add(config, "aux", Aux.OASISLevel2AuxPacket.Parser, "AuxPacket");
         }
 
         public string DataFolder { get; }
 
-        /// <summary>Hub name (settings key {kind}Hub, default "{kind}Hub") to its feed.</summary>
-        public Dictionary<string, HubFeed> Feeds { get; }
+        /// <summary>Hub name, as App.config's {kind}Hub settings give it, to its feed.</summary>
+        public Dictionary<string, HubFeed> Feeds { get; } = new(StringComparer.OrdinalIgnoreCase)
+        {
+            ["scoringHub"] = new HubFeed("scoring", Scoring.OASISLevel2ScoringPacket.Parser, "ScoringPacket"),
+            ["optics2dHub"] = new HubFeed("optics2d", Tracking.OASISLevel2TrackingPacket.Parser, "TrackingPacket"),
+            ["auxHub"] = new HubFeed("aux", Aux.OASISLevel2AuxPacket.Parser, "AuxPacket"),
+        };
 
         public string Issue()
         {
@@ -122,11 +122,6 @@ namespace BrataLia.Stubs
         {
             var path = PathOf(parts);
             return path != null && File.Exists(path) ? Results.Bytes(File.ReadAllBytes(path), "application/json") : null;
-        }
-
-        private void Add(IConfiguration config, string kind, MessageParser parser, string method)
-        {
-            Feeds[config[kind + "Hub"] ?? kind + "Hub"] = new HubFeed(kind, parser, config[kind + "HubMethod"] ?? method);
         }
     }
 }

@@ -15,7 +15,7 @@ using Optics2D = CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
 namespace BrataLia.Tests
 {
     /// <summary>
-    /// Issue 7: MainWindowViewModel feeds its FaceoffPredictorModel from the aux hub's packets and
+    /// MainWindowViewModel feeds its FaceoffPredictorModel from the aux hub's packets and
     /// puts it back to idle when the tracking scoreboard reports the clock running.
     /// </summary>
     public class FaceoffPredictorTests : StandInTests

@@ -13,7 +13,7 @@ using Xunit;
 namespace BrataLia.Tests
 {
     /// <summary>
-    /// Issue 6: the Connect and Load Historical buttons over the real licence services. Only
+    /// The Connect and Load Historical buttons over the real licence services. Only
     /// CanExecute: both ExecuteAsync refusals go through CommandManager (WPF).
     /// </summary>
     public class LicenceGateTests : StandInTests

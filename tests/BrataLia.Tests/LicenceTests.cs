@@ -15,7 +15,7 @@ using Xunit;
 
 namespace BrataLia.Tests
 {
-    /// <summary>Issue 5: the licence flow against the refusing licence server, and error reports.</summary>
+    /// <summary>The licence flow against the refusing licence server, and error reports.</summary>
     public class LicenceTests : StandInTests
     {
         public LicenceTests(StandIn server) : base(server) { }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
@@ -19,17 +20,17 @@ using Aux = CALLEMEX.OASIS.Protocols.Level2Aux.Hockey;
 
 namespace BrataLia.Tests
 {
-    /// <summary>Issue 4: sign-in, game context over REST, the three hubs and the stats feed.</summary>
+    /// <summary>Sign-in, game context over REST, the three hubs and the stats feed.</summary>
     public class LiveGameTests : StandInTests
     {
         public LiveGameTests(StandIn server) : base(server) { }
 
-        private async Task SignIn(string password = "crew-pw")
+        private async Task SignIn(string venue = "CBJ")
         {
             Get<ISettingsService>().Username = "crew";
-            Get<ISettingsService>().Password = password;
+            Get<ISettingsService>().Password = "crew-pw";
             foreach (var hub in new[] { CallemexHubType.Aux, CallemexHubType.Scoring, CallemexHubType.Tracking })
-                Assert.True((await Get<IAuthService>().AuthenticateAsync("CBJ", hub)).Success);
+                Assert.True((await Get<IAuthService>().AuthenticateAsync(venue, hub)).Success);
         }
 
         [Fact]
@@ -125,6 +126,25 @@ namespace BrataLia.Tests
             await aux.DisconnectAsync();
 
             Assert.Equal(Aux.OASISLevel2AuxPacket.Parser.ParseJson(StandIn.AuxPacket).ToByteArray(), packet);
+        }
+
+        [Fact]
+        public async Task PROD1_routes_REST_through_its_team_settings_and_connects_to_the_hub_without_a_venue()
+        {
+            const string packetJson = "{ \"Counter\": \"8\" }";
+            Directory.CreateDirectory(Path.Combine(Server.Data, "packets", "aux"));
+            File.WriteAllText(Path.Combine(Server.Data, "packets", "aux", "001.json"), packetJson);
+            await SignIn("PROD1");
+            var aux = Get<IAwsService>();
+            var received = new TaskCompletionSource<byte[]>();
+            aux.NewPacket += packet => received.TrySetResult(packet);
+
+            Assert.Empty((await Get<ITrackingApiService>().GetOfficialMarkersForVenue("PROD1")).markers);
+            Assert.True((await aux.ConnectAsync("PROD1")).Connected);
+            var packet = await received.Task.WaitAsync(TimeSpan.FromSeconds(10));
+            await aux.DisconnectAsync();
+
+            Assert.Equal(Aux.OASISLevel2AuxPacket.Parser.ParseJson(packetJson).ToByteArray(), packet);
         }
 
         [Fact]

@@ -12,7 +12,7 @@ using Xunit;
 namespace BrataLia.Tests
 {
     /// <summary>
-    /// Issue 6: the Load Historical dialog's view model against the stand-in. Listing the chosen
+    /// The Load Historical dialog's view model against the stand-in. Listing the chosen
     /// day's games is the window's code-behind filter (WPF); the view model's part of the date is
     /// loading the season the chosen date falls in.
     /// </summary>

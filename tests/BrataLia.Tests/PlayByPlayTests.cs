@@ -16,7 +16,7 @@ using static CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D.enMarkerActivityPa
 namespace BrataLia.Tests
 {
     /// <summary>
-    /// Issue 7: the play-by-play filter. The control's Marker_Filter only hands each marker to
+    /// The play-by-play filter. The control's Marker_Filter only hands each marker to
     /// PlayByPlayViewModel.FilterMarker, so the rule is tested there.
     /// </summary>
     [Collection("App services")]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace BrataLia.Tests
 {
-    /// <summary>Issue 6: the Tricode Override window's view model, its file and the store's reload.</summary>
+    /// <summary>The Tricode Override window's view model, its file and the store's reload.</summary>
     public class TricodeOverrideTests : StandInTests
     {
         public TricodeOverrideTests(StandIn server) : base(server) { }

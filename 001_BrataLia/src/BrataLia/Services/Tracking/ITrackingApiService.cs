@@ -21,7 +21,8 @@ namespace BrataLia.Services.Tracking
         Task<LiveEventSummary> GetLiveEventSummariesForGame(string venue, string gameId);
         Task<List<MarkerActivity>> GetOfficialMarkersForGame(string venue, string gameId);
         /// <summary>
-        /// Looks up markers by venue alone and also returns the end-of-game time as a UTC string.
+        /// Looks up markers by venue alone and also returns the game id of the first marker, empty
+        /// when none come back.
         /// </summary>
         Task<(List<MarkerActivity> markers, string gameId)> GetOfficialMarkersForVenue(string venue);
         Task<List<MarkerActivity>> GetUnofficialShotsForVenue(string venue, string gameId);

@@ -486,7 +486,7 @@ namespace CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey {
       if (other.Starter != false) {
         Starter = other.Starter;
       }
-      // None is the default eligibility value, so it never overwrites; any other value from other
+      // LdrEl is the default eligibility value, so it never overwrites; any other value from other
       // replaces the local one.
       if (other.SavePctLeaderEligible != global::CALLEMEX.OASIS.Protocols.Level2Scoring.Hockey.enLeaderEligibility.LdrEl) {
         SavePctLeaderEligible = other.SavePctLeaderEligible;
