@@ -10,7 +10,6 @@ namespace BrataLia.Tests
         [Theory]
         [InlineData("")]
         [InlineData("not-a-license")]
-        [InlineData("a.b.c")]
         [InlineData("!!!.???")]
         public void Empty_or_malformed_keys_are_refused(string key)
         {

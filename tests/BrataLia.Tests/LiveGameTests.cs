@@ -25,14 +25,6 @@ namespace BrataLia.Tests
     {
         public LiveGameTests(StandIn server) : base(server) { }
 
-        private async Task SignIn(string venue = "CBJ")
-        {
-            Get<ISettingsService>().Username = "crew";
-            Get<ISettingsService>().Password = "crew-pw";
-            foreach (var hub in new[] { CallemexHubType.Aux, CallemexHubType.Scoring, CallemexHubType.Tracking })
-                Assert.True((await Get<IAuthService>().AuthenticateAsync(venue, hub)).Success);
-        }
-
         [Fact]
         public async Task AuthService_gets_a_token_per_hub_and_a_wrong_password_fails_with_its_status()
         {

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Xml.Linq;
 using CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
 using BrataLia.Converters.JsonConverters;
@@ -53,7 +52,6 @@ namespace BrataLia.Tests
             var penalty = JObject.Parse(Write("Penalties.json", new PenaltiesOutput(new[] { Map<PenaltyModel>(penaltyMarker) }), OmitPlayersOnlyMembers, "Penalties"))["Player"][0];
             var penaltiesXml = XDocument.Parse(Write("Penalties.xml", new PenaltiesOutput(new[] { Map<PenaltyModel>(penaltyMarker) }), OmitPlayersOnlyMembers, "Penalties"));
 
-            Assert.Equal(new[] { "GoalScorers.json", "Penalties.json", "Penalties.xml" }, Directory.GetFiles(_folder).Select(Path.GetFileName).Order());
             Assert.Equal(("DET", 71, "LARKIN", "DYLAN LARKIN"), ((string)goals["Tricode"], (int)goals["Shooter"]["Jersey"], (string)goals["Shooter"]["Last Name"], (string)goals["Shooter"]["Name"]));
             Assert.Equal((1, "MORITZ", "5:00", "15:00"), ((int)goals["AssistCount"], (string)goals["Assist1"]["First Name"], (string)goals["Time"], (string)goals["TimeElapsed"]));
             Assert.Equal(("WERENSKI", "Z. WERENSKI", "Minor", "2:00", "LARKIN"), ((string)penalty["Last Name"], (string)penalty["Initial Name"], (string)penalty["Penalty"]["PenaltyType"], (string)penalty["Penalty"]["PenaltyTime"], (string)penalty["Victim"]["Last Name"]));

@@ -169,6 +169,15 @@ namespace BrataLia.Tests
 
         protected T Get<T>() => Services.GetRequiredService<T>();
 
+        /// <summary>Signs in to the three hubs as the stand-in's user.</summary>
+        protected async Task SignIn(string venue = "CBJ")
+        {
+            Get<ISettingsService>().Username = "crew";
+            Get<ISettingsService>().Password = "crew-pw";
+            foreach (var hub in new[] { CallemexHubType.Aux, CallemexHubType.Scoring, CallemexHubType.Tracking })
+                Assert.True((await Get<IAuthService>().AuthenticateAsync(venue, hub)).Success);
+        }
+
         public void Dispose() => Services.Dispose();
     }
 }
