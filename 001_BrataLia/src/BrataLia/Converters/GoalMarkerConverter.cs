@@ -13,6 +13,12 @@ namespace BrataLia.Converters
     public class GoalMarkerConverter : IMultiValueConverter
     {
         private const string DEFAULT_VALUE = "--";
+        private static readonly Lazy<GoalMarkerConverter> _instance = new Lazy<GoalMarkerConverter>(() => new GoalMarkerConverter());
+
+        /// <summary>
+        /// Shared instance for use in bindings, e.g. through x:Static.
+        /// </summary>
+        public static GoalMarkerConverter Instance => _instance.Value;
         /// <summary>
         /// The constructor is private, so instances come only from code that can reach it; the
         /// scoreboard is resolved once from the service locator here.
