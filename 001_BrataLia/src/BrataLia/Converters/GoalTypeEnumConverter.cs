@@ -18,14 +18,19 @@ namespace BrataLia.Converters
         }
 
         /// <summary>
-        /// Only a null JSON token is accepted, and it becomes NONE; any actual value raises an
-        /// exception.
+        /// A null JSON token becomes NONE and an enum member name string becomes that member; any
+        /// other value raises an exception.
         /// </summary>
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
+            MarkerModel.GoalTypeEnum parsedGoalType;
             if (reader.Value == null)
             {
                 return MarkerModel.GoalTypeEnum.NONE;
+            }
+            else if (reader.TokenType == JsonToken.String && System.Enum.TryParse((string)reader.Value, out parsedGoalType))
+            {
+                return parsedGoalType;
             }
             else
             {
