@@ -75,9 +75,9 @@ namespace BrataLia.Converters
                 string str;
                 try
                 {
-                    // As in Convert, only double or null unbox; zero is written as a percentage
+                    // Numeric values are widened to double; zero is written as a percentage
                     // here, unlike the UI.
-                    double? nullable = (double?)value;
+                    double? nullable = System.Convert.ToDouble(value, CultureInfo.InvariantCulture);
                     str = (nullable.HasValue ? nullable.GetValueOrDefault().ToString(PERCENTAGE_FORMAT_STRING) : (string)null) ?? string.Empty;
                 }
                 catch (Exception ex)
