@@ -74,7 +74,7 @@ namespace BrataLia.Converters
                 try
                 {
                     // Zero is written here as a percentage, unlike the UI, where it shows "--".
-                    double? nullable = (double?)value;
+                    double? nullable = value is int || value is uint || value is float ? System.Convert.ToDouble(value) : (double?)value;
                     str = (nullable.HasValue ? nullable.GetValueOrDefault().ToString(PERCENTAGE_FORMAT_STRING) : (string)null) ?? string.Empty;
                 }
                 catch (Exception ex)
