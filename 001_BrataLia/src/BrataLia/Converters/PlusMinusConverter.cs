@@ -82,8 +82,8 @@ namespace BrataLia.Converters
             string PlusMinus = DEFAULT_VALUE; ;
             try
             {
-                int? nullable1 = (int?)value;
-                int num;
+                double? nullable1 = value == null ? (double?)null : System.Convert.ToDouble(value, CultureInfo.InvariantCulture);
+                double num;
                 string str;
                 if (!nullable1.HasValue)
                 {
@@ -96,7 +96,7 @@ namespace BrataLia.Converters
                 }
 
                 PlusMinus = str;
-                int? nullable2 = nullable1;
+                double? nullable2 = nullable1;
                 num = 0;
                 // Returning here still writes the formatted negative value through finally.
                 if (nullable2.GetValueOrDefault() < num & nullable2.HasValue)
