@@ -62,7 +62,7 @@ namespace BrataLia.Models
             else if (_game.VisitorTeamId.Equals("59") || _game.HomeTeamId.Equals("59"))
             {
                 // Temporary until utah team info shows up on OASIS
-                team.OfficialId = _game.VisitorTeamId;
+                team.OfficialId = matchingTeamId;
                 team.City = "UTAH";
                 team.Mascot = "UTAH HOCKEY CLUB";
                 team.Code = "UTA";
