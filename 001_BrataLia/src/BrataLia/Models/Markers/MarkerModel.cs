@@ -88,9 +88,10 @@ namespace BrataLia.Models.Markers
             SourceId = marker?.SourceNativeMarkerId;
             UpdateType = marker?.UpdateType;
 
-            // MarkerUTC is seconds since the Unix epoch; a missing value gives the epoch itself,
-            // not DateTime.MinValue, so MergeFrom will still copy it.
-            UtcTime = DateTime.UnixEpoch.AddSeconds(marker?.MarkerUTC ?? 0);
+            // MarkerUTC is seconds since the Unix epoch; a missing value gives DateTime.MinValue,
+            // so MergeFrom will leave the current time.
+            var markerUtc = marker?.MarkerUTC ?? 0;
+            UtcTime = markerUtc == 0 ? DateTime.MinValue : DateTime.UnixEpoch.AddSeconds(markerUtc);
 
             // All three coordinates come from the first property that has a location; they stay
             // null when no property has one.
@@ -370,19 +371,18 @@ namespace BrataLia.Models.Markers
                 UtcTime = marker.UtcTime;
             }
 
-            // A null coordinate is not equal to 0.0, so null on the incoming marker overwrites a
-            // known coordinate.
-            if (marker.X != 0.0)
+            // A null or 0.0 coordinate on the incoming marker leaves the current coordinate.
+            if (marker.X.HasValue && marker.X != 0.0)
             {
                 X = marker.X;
             }
 
-            if (marker.Y != 0.0)
+            if (marker.Y.HasValue && marker.Y != 0.0)
             {
                 Y = marker.Y;
             }
 
-            if (marker.Z != 0.0)
+            if (marker.Z.HasValue && marker.Z != 0.0)
             {
                 Z = marker.Z;
             }
