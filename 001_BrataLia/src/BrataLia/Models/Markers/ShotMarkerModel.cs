@@ -225,6 +225,9 @@ namespace BrataLia.Models.Markers
             Shooter = marker.Shooter;
             ShotSpeed = marker.ShotSpeed;
             ShotType = marker.ShotType;
+            Distance = marker.Distance;
+            Zone = marker.Zone;
+            TeamId = marker.TeamId;
         }
 
         public override string ToString()
