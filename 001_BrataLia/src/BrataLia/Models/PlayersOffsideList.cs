@@ -21,6 +21,7 @@ namespace BrataLia.Models
 
                 // "Item[]" tells bindings that indexer values changed.
                 OnPropertyChanged("Count");
+                OnPropertyChanged("CommaSeparatedPlayers");
                 OnPropertyChanged("Item[]");
             }
         }
