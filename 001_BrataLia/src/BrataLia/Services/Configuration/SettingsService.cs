@@ -342,7 +342,11 @@ namespace BrataLia.Services.Configuration
                     }
                 }
 
-                SaveCredentials();
+                if (!SaveCredentials().Succeeded)
+                {
+                    _logger.Error("Migration incomplete — creds.json not written, old.config kept");
+                    return;
+                }
                 // After the delete, later starts find creds.json first, so the migration runs only
                 // once.
                 File.Delete(_oldConfigPath);
