@@ -667,16 +667,16 @@ namespace BrataLia.Services.FileOutput
             {
                 Away = new ShootoutShotsOutput()
                 {
-                    Player = Enumerable.Range(0, 20).Select(i => i >= shootoutShots.Where(shot => shot.Shooter.Tricode == leftTeam.Code).ToList().Count ? new ShotMarkerModel() : shootoutShots.Where(shot => shot.Shooter.Tricode == leftTeam.Code).ToList()[i])
+                    Player = Enumerable.Range(0, 20).Select(i => i >= shootoutShots.Where(shot => shot.Shooter?.Tricode == leftTeam.Code).ToList().Count ? new ShotMarkerModel() : shootoutShots.Where(shot => shot.Shooter?.Tricode == leftTeam.Code).ToList()[i])
                 },
                 Home = new ShootoutShotsOutput()
                 {
-                    Player = Enumerable.Range(0, 20).Select(i => i >= shootoutShots.Where(shot => shot.Shooter.Tricode == rightTeam.Code).ToList().Count ? new ShotMarkerModel() : shootoutShots.Where(shot => shot.Shooter.Tricode == rightTeam.Code).ToList()[i])
+                    Player = Enumerable.Range(0, 20).Select(i => i >= shootoutShots.Where(shot => shot.Shooter?.Tricode == rightTeam.Code).ToList().Count ? new ShotMarkerModel() : shootoutShots.Where(shot => shot.Shooter?.Tricode == rightTeam.Code).ToList()[i])
                 },
                 LastThree = new ShootoutLastThreeOutput
                 {
-                    Away = Enumerable.Range(0, 3).Select(i => i >= shootoutShots.Where(shot => shot.Shooter.Tricode == leftTeam.Code).TakeLast(3).ToList().Count ? new ShotMarkerModel() : shootoutShots.Where(shot => shot.Shooter.Tricode == leftTeam.Code).TakeLast(3).ToList()[i]),
-                    Home = Enumerable.Range(0, 3).Select(i => i >= shootoutShots.Where(shot => shot.Shooter.Tricode == rightTeam.Code).TakeLast(3).ToList().Count ? new ShotMarkerModel() : shootoutShots.Where(shot => shot.Shooter.Tricode == rightTeam.Code).TakeLast(3).ToList()[i])
+                    Away = Enumerable.Range(0, 3).Select(i => i >= shootoutShots.Where(shot => shot.Shooter?.Tricode == leftTeam.Code).TakeLast(3).ToList().Count ? new ShotMarkerModel() : shootoutShots.Where(shot => shot.Shooter?.Tricode == leftTeam.Code).TakeLast(3).ToList()[i]),
+                    Home = Enumerable.Range(0, 3).Select(i => i >= shootoutShots.Where(shot => shot.Shooter?.Tricode == rightTeam.Code).TakeLast(3).ToList().Count ? new ShotMarkerModel() : shootoutShots.Where(shot => shot.Shooter?.Tricode == rightTeam.Code).TakeLast(3).ToList()[i])
                 }
             };
 
