@@ -42,6 +42,13 @@ namespace BrataLia.Services.Pritanex
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         /// <summary>
+        /// "19:00" / "7:00 PM" — the scheduled start time of a game not yet started.
+        /// </summary>
+        private static readonly Regex StartTimePattern = new Regex(
+            @"^\d{1,2}:\d{2}(?:\s*[AP]\.?M\.?)?$",
+            RegexOptions.Compiled | RegexOptions.CultureInvariant | RegexOptions.IgnoreCase);
+
+        /// <summary>
         /// The gameState value the API uses for a game not yet started.
         /// </summary>
         private const int ScheduledGameState = 1;
@@ -176,6 +183,9 @@ namespace BrataLia.Services.Pritanex
 
                 return (GameState.FINAL, null, null, decidedIn);
             }
+
+            if (StartTimePattern.IsMatch(text))
+                return (GameState.SCHEDULED, null, null, DecidedIn.REGULATION);
 
             var clock = ClockPattern.Match(text);
             if (clock.Success)
