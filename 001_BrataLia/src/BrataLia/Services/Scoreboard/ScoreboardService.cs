@@ -115,9 +115,9 @@ namespace BrataLia.Services.Scoreboard
             lock (_lock)
             {
                 // Minutes already played in earlier periods, for example a 20-minute PeriodLength
-                // in period 3 gives 20 * 2 = 40. With no event info yet the whole expression falls
-                // back to 20, and period 0 counts as no prior periods.
-                var periodLength = _gameConfig?.PeriodLength * (scoreboardData.Period > 0 ? scoreboardData.Period - 1 : 0) ?? 20;
+                // in period 3 gives 20 * 2 = 40. With no event info yet it falls
+                // back to a 20-minute period length, and period 0 counts as no prior periods.
+                var periodLength = (_gameConfig?.PeriodLength ?? 20) * (scoreboardData.Period > 0 ? scoreboardData.Period - 1 : 0);
 
                 HomeScore = scoreboardData.HomeScore;
                 VisitorScore = scoreboardData.VisitorScore;
