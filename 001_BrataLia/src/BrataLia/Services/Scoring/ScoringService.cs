@@ -289,7 +289,7 @@ namespace BrataLia.Services.Scoring
             {
                 // it contains a stat set that has a "period" in the context stat
                 // We skip these stat sets since the props menu doesn't need to process these currently and will cause an exception in our code.
-                if( playerStats.StatSets.All(set => set.Context.Params.Any(param => param.Hockey.HasPeriod)) )
+                if( playerStats.StatSets.All(set => set.Context.Params.Any(param => param.Hockey?.HasPeriod == true)) )
                     continue;
 
                 var teamPlayer = _teamService.GetScoreboardPlayerByOfficialId(playerStats.OfficialId);
@@ -301,18 +301,18 @@ namespace BrataLia.Services.Scoring
                     if ( teamPlayer.Position == "G" )
                     {
                         // We need to check if a set contains a game scoped stat
-                        if (playerStats.StatSets.Any(set => set.Context.Params.Any(param => param.Hockey.Scope == enQcpValues_Scope.QcpvScopeGame)))
+                        if (playerStats.StatSets.Any(set => set.Context.Params.Any(param => param.Hockey?.Scope == enQcpValues_Scope.QcpvScopeGame)))
                         {
                             teamPlayer.OnUpdate(playerStats);
                         }
-                        else if (playerStats.StatSets.Any(set => set.Context.Params.Any(param => param.Hockey.Scope == enQcpValues_Scope.QcpvScopeSeason)))
+                        else if (playerStats.StatSets.Any(set => set.Context.Params.Any(param => param.Hockey?.Scope == enQcpValues_Scope.QcpvScopeSeason)))
                         {
                             // Logged before OnUpdate so the old season values are still there to
                             // compare against.
                             LogSeasonStatsChanges(source, teamPlayer.NameInitial, teamPlayer.SeasonStats?.Stats, ExtractSeasonStatSet(playerStats));
                             teamPlayer.SeasonStats?.OnUpdate(playerStats);
                         }
-                        else if (playerStats.StatSets.Any(set => set.Context.Params.Any(param => param.Hockey.Scope == enQcpValues_Scope.QcpvScopeCareer)))
+                        else if (playerStats.StatSets.Any(set => set.Context.Params.Any(param => param.Hockey?.Scope == enQcpValues_Scope.QcpvScopeCareer)))
                         {
                             teamPlayer.CareerStats?.OnUpdate(playerStats);
                         }
