@@ -91,7 +91,7 @@ public class TeamService : ITeamService
         // A goal is credited to the team whose roster holds the shooter's OfficialId; the break
         // stops after the first match, so at most one team is updated per marker. Markers with no
         // shooter, or with any other update type, change nothing.
-        foreach (var team in teams.Where(tm => tm.Players.FirstOrDefault(p => p.OfficialId == goalMarker.Shooter?.OfficialId) != null))
+        foreach (var team in teams.Where(tm => tm.Players.FirstOrDefault(p => p.OfficialId != null && p.OfficialId == goalMarker.Shooter?.OfficialId) != null))
           if (goalMarker.UpdateType == enMarkerActivityUpdateType.MaUpdateTypeNew ||
               goalMarker.UpdateType == enMarkerActivityUpdateType.MaUpdateTypeEdit)
           {
@@ -108,7 +108,7 @@ public class TeamService : ITeamService
       {
         // Same matching rule as goals: first team whose roster holds the shooter gets the add or
         // remove, and unmatched shots are ignored.
-        foreach (var team in teams.Where(tm => tm.Players.FirstOrDefault(p => p.OfficialId == shotMarker.Shooter?.OfficialId) != null))
+        foreach (var team in teams.Where(tm => tm.Players.FirstOrDefault(p => p.OfficialId != null && p.OfficialId == shotMarker.Shooter?.OfficialId) != null))
           if (shotMarker.UpdateType == enMarkerActivityUpdateType.MaUpdateTypeNew ||
               shotMarker.UpdateType == enMarkerActivityUpdateType.MaUpdateTypeEdit)
           {
