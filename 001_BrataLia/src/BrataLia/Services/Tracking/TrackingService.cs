@@ -46,6 +46,8 @@ namespace BrataLia.Services.Tracking
         private bool _heartbeatReceived;
 
         private DateTime _timestamp;
+        private readonly object _packetLock = new object();
+        private Task _packetQueue = Task.CompletedTask;
         public event Action OnConnected;
 
         public event Action OnDisconnected;
@@ -349,7 +351,7 @@ namespace BrataLia.Services.Tracking
 
             // On the venue path, the id is taken from the first activity. An empty list yields an
             // empty id.
-            var reportedGameId = gameId ?? activities?.FirstOrDefault()?.EventId ?? string.Empty;
+            var reportedGameId = !string.IsNullOrEmpty(gameId) ? gameId : activities?.FirstOrDefault()?.EventId ?? string.Empty;
 
             // The list returned is never null, which lets LoadGameContextAsync append to it.
             return (activities ?? new List<MarkerActivity>(), reportedGameId);
@@ -377,7 +379,7 @@ namespace BrataLia.Services.Tracking
         {
             // Request Markers (and GameId, if not given)
             var (activities, resolvedGameId) = await GetHistoricalMarkersAsync(venue, gameId);
-            var activeGameId = gameId ?? resolvedGameId;
+            var activeGameId = !string.IsNullOrEmpty(gameId) ? gameId : resolvedGameId;
 
             if (string.IsNullOrEmpty(activeGameId))
             {
@@ -444,21 +446,26 @@ namespace BrataLia.Services.Tracking
                     options.AccessTokenProvider = () => Task.FromResult(_sessionManager.TrackingToken);
                 }).WithAutomaticReconnect().Build();
 
-                // Each packet runs on its own thread-pool task so the hub's receive loop is not
-                // held up. Packets may therefore be processed concurrently and out of order. A
-                // throwing packet is logged and dropped.
+                // Each packet runs on a thread-pool task so the hub's receive loop is not held
+                // up. Packets are queued so they are processed one at a time and in arrival
+                // order. A throwing packet is logged and dropped.
                 hub.On<byte[]>(url.HubMethod, packetData =>
-                    _ = Task.Run(() =>
-                        {
-                            try
+                {
+                    lock (_packetLock)
+                    {
+                        _packetQueue = _packetQueue.ContinueWith(_ =>
                             {
-                                this.ProcessPacket(packetData);
-                            }
-                            catch (Exception e)
-                            {
-                                _logger.Error("Error processing tracking packet", e);
-                            }
-                        }));
+                                try
+                                {
+                                    this.ProcessPacket(packetData);
+                                }
+                                catch (Exception e)
+                                {
+                                    _logger.Error("Error processing tracking packet", e);
+                                }
+                            }, TaskScheduler.Default);
+                    }
+                });
 
                 hub.Reconnecting += Reconnecting;
                 hub.Reconnected += Reconnected;
