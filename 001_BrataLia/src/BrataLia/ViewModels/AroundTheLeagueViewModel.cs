@@ -67,9 +67,10 @@ namespace BrataLia.ViewModels
         private List<string> _manualOrder = new List<string>();
         /// <summary>
         /// Allows one refresh at a time. RefreshAsync waits on it with a zero timeout, so a second
-        /// caller is skipped rather than queued.
+        /// caller does not wait; it marks _refreshPending and the running pass starts one more.
         /// </summary>
         private readonly SemaphoreSlim _refreshGate = new SemaphoreSlim(1, 1);
+        private volatile bool _refreshPending;
         private readonly System.Timers.Timer _refreshTimer;
 
         private DateTime _leagueDate;
@@ -422,10 +423,12 @@ namespace BrataLia.ViewModels
         {
             // A zero timeout means a caller arriving mid-fetch returns at once without touching
             // ErrorMessage or the timer.
+            _refreshPending = true;
             if (!await _refreshGate.WaitAsync(0))
             {
                 return;
             }
+            _refreshPending = false;
 
             try
             {
@@ -439,6 +442,12 @@ namespace BrataLia.ViewModels
                 // await, this method may be running on the timer's thread-pool thread.
                 OnUi(() =>
                 {
+                    // A request made during this fetch supersedes its result.
+                    if (_refreshPending)
+                    {
+                        return;
+                    }
+
                     // Set only once the fetch has landed, so the date and the rows change
                     // together.
                     LeagueDate = date;
@@ -465,7 +474,14 @@ namespace BrataLia.ViewModels
                 // Released before the timer is re-armed, so the next tick always finds the gate
                 // free.
                 _refreshGate.Release();
-                ScheduleNextRefresh();
+                if (_refreshPending && !_disposed)
+                {
+                    RefreshAsync();
+                }
+                else
+                {
+                    ScheduleNextRefresh();
+                }
             }
         }
 
