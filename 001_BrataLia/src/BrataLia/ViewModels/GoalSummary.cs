@@ -18,13 +18,13 @@ namespace BrataLia.ViewModels
         private ObservableCollection<GoalMarkerModel> _goals;
 
         /// <summary>
-        /// Team fields start as the combined view; the caller sets VisOrHome afterwards to pick a
-        /// side.
+        /// Team fields start from the given side; the caller may set VisOrHome afterwards to pick
+        /// another side.
         /// </summary>
         public GoalSummary(Optics2D.enVisOrHome visOrHome, ObservableCollection<MarkerModel> shots)
         {
             Goals = new ObservableCollection<GoalMarkerModel>();
-            VisOrHome = Optics2D.enVisOrHome.NeitherTeam;
+            VisOrHome = visOrHome;
             // The goals are copied later on the UI dispatcher, so Goals is empty right after
             // construction and fills once the queued work runs.
             var displayedShots = shots;
