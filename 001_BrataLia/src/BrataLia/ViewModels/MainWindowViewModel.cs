@@ -532,7 +532,6 @@ namespace BrataLia.ViewModels
 
         public void OnDisconnected()
         {
-            _fileOutputService.Stop();
             // The aux, scoring and tracking services all raise this handler, so a single stream
             // dropping must not end the session. The session counts as live while scoring or
             // tracking is connected, connecting, reconnecting or without data.
@@ -549,6 +548,7 @@ namespace BrataLia.ViewModels
             }
             else
             {
+                _fileOutputService.Stop();
                 _session.ResetActiveSession();
             }
 
@@ -600,16 +600,19 @@ namespace BrataLia.ViewModels
             var packet = OASISLevel2AuxPacket.Parser.ParseFrom(packetData);
 
             // check if clock is stopped
-            if (Scoreboard.ClockStopped && packet.AuxData.Hockey.ValueCase == HockeyAuxData.ValueOneofCase.FaceoffPredictor)
+            if (Scoreboard.ClockStopped && packet.AuxData.Hockey.ValueCase == HockeyAuxData.ValueOneofCase.FaceoffPredictor &&
+                packet.AuxData.Hockey.FaceoffPredictor.PairProbabilities.Count > 0)
             {
                 CompactPlayerSpec homePlayer = packet.AuxData.Hockey.FaceoffPredictor.PairProbabilities[0].HomePlayer;
                 CompactPlayerSpec visPlayer = packet.AuxData.Hockey.FaceoffPredictor.PairProbabilities[0].VisPlayer;
 
-                // Throws when an entity id does not match the pattern, because the jersey group is
-                // then empty and int.Parse rejects it. Only the first pair in PairProbabilities is
-                // used, and an empty list throws as well.
-                int homeJersey = int.Parse(teamAndJerseyId.Match(homePlayer.EntityId).Groups["jersey"].Value);
-                int awayJersey = int.Parse(teamAndJerseyId.Match(visPlayer.EntityId).Groups["jersey"].Value);
+                // When an entity id does not match the pattern the jersey group is empty, and the
+                // packet is ignored. Only the first pair in PairProbabilities is used.
+                if (!int.TryParse(teamAndJerseyId.Match(homePlayer.EntityId).Groups["jersey"].Value, out int homeJersey) ||
+                    !int.TryParse(teamAndJerseyId.Match(visPlayer.EntityId).Groups["jersey"].Value, out int awayJersey))
+                {
+                    return;
+                }
 
                 PlayerModel vis = new PlayerModel();
                 PlayerModel home = new PlayerModel();
