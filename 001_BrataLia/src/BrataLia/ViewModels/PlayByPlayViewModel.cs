@@ -506,9 +506,8 @@ namespace BrataLia.ViewModels
 
             // For other events, a selected player passes if Descriptor contains the upper-cased
             // last name; stoppages always pass. An empty name from a placeholder row matches any
-            // descriptor, but placeholder rows are disabled, so Select All and Clear All never
-            // change them.
-            return allPlayers.Any(p => p.IsSelected && marker.Descriptor.Contains(p.Name.ToUpper())) || marker.EventType == MarkerModel.EventTypeEnum.STOPPAGE;
+            // descriptor, so disabled rows count only while no row in either list is enabled.
+            return allPlayers.Any(p => p.IsSelected && (p.IsEnabled || !allPlayers.Any(q => q.IsEnabled)) && marker.Descriptor.Contains(p.Name.ToUpper())) || marker.EventType == MarkerModel.EventTypeEnum.STOPPAGE;
 
         }
 
