@@ -37,6 +37,7 @@ namespace BrataLia.ViewModels
         private string _selectedYear;
         private bool _hasStandings;
         private string _errorMessage;
+        private int _refreshVersion;
 
         public StandingsViewModel(IStandingsService standingsService, Services.Configuration.ISettingsService settings, Services.License.ILicenseStore licenseStore)
         {
@@ -222,6 +223,7 @@ namespace BrataLia.ViewModels
             try
             {
                 if (_standingsService == null) return;
+                var version = System.Threading.Interlocked.Increment(ref _refreshVersion);
                 // A year that does not parse is passed as null to the service.
                 int? yearOrDefault = int.TryParse(SelectedYear, out var parsedYear) ? parsedYear : (int?)null;
                 var standings = await _standingsService.GetStandingsAsync(yearOrDefault);
@@ -229,6 +231,8 @@ namespace BrataLia.ViewModels
                 // notifications bound to the view.
                 Application.Current.Dispatcher.Invoke(() =>
                 {
+                    // A newer load has started since this one; its result takes precedence.
+                    if (version != System.Threading.Volatile.Read(ref _refreshVersion)) return;
                     Standings = standings;
                     Standings?.SortCollection(SelectedSortOption);
 
