@@ -436,7 +436,7 @@ namespace BrataLia.Services.Scoring
             var scoringGameId = markersResult.Item2;
 
             // An explicit gameId wins over the one from the markers.
-            var activeGameId = gameId ?? scoringGameId;
+            var activeGameId = !string.IsNullOrEmpty(gameId) ? gameId : scoringGameId;
             if (string.IsNullOrEmpty(activeGameId))
             {
                 _logger.Error($"Could not resolve a GameId for venue: {venue}.");
