@@ -76,6 +76,14 @@ namespace BrataLia.Tests
         }
 
         [Fact]
+        public async Task An_empty_game_id_loads_the_game_the_venue_markers_name()
+        {
+            await SignIn();
+            Assert.Equal(StandIn.GameId, (await Get<ITrackingService>().GetHistoricalMarkersAsync("CBJ", "")).Item2);
+            await Get<IScoringService>().LoadGameContextAsync("CBJ", "");
+        }
+
+        [Fact]
         public async Task A_venue_without_settings_fails_with_Venue_Not_Set_Up()
         {
             await SignIn();
@@ -165,6 +173,8 @@ namespace BrataLia.Tests
             Assert.Equal(("CBJ", "EAST", 36, 31), (team.Code, team.Conference, team.EarnedPoints, team.GamesPlayed));
             Assert.Equal(("DET", 1, "CBJ", 2), (game.AwayCode, game.AwayScore, game.HomeCode, game.HomeScore));
             Assert.Null(standings.LastError ?? scores.LastError);
+            // A start time without gameState is a game not yet started.
+            Assert.Equal(BrataLia.Models.GameState.SCHEDULED, PritanexScoreParsing.ParseStatus("7:00 PM").State);
         }
 
         [Fact]

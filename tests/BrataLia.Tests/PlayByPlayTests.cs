@@ -114,6 +114,8 @@ namespace BrataLia.Tests
             Assert.Equal(new[] { false, true, false, true }, Shown());
             Row("Seider").IsSelected = false;
             Assert.Equal(new[] { false, false, false, true }, Shown());
+            // The unused rows stay selected, but with a roster they match no event.
+            Assert.False(_vm.FilterMarker(Map(EventHit, null, (Game.Werenski, MapRoleHitter), (Game.Larkin, MapRoleWasHit))));
         }
     }
 }
