@@ -21,35 +21,33 @@ namespace BrataLia.Converters
         /// </summary>
         public override bool CanConvert(Type objectType)
         {
-            bool flag1 = objectType == typeof(double);
-            bool flag2 = objectType == typeof(float);
-            bool flag3 = objectType == typeof(int);
-            bool flag4 = objectType == typeof(uint);
-            bool flag5 = objectType == null;
-            return flag1 | flag2 | flag3 | flag5 | flag4;
+            bool isDouble = objectType == typeof(double);
+            bool isFloat = objectType == typeof(float);
+            bool isInt = objectType == typeof(int);
+            bool isUInt = objectType == typeof(uint);
+            bool isUnknownType = objectType == null;
+            return isDouble | isFloat | isInt | isUnknownType | isUInt;
         }
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            string str = DEFAULT_VALUE;
+            string text = DEFAULT_VALUE;
             try
             {
                 // Only a boxed double or null unboxes here; int or float values throw and are
                 // rethrown as ArgumentException.
-                double? nullable1 = (double?)value;
-                double? nullable2 = nullable1;
-                double num = 0.0;
+                double? ratio = (double?)value;
                 // Zero, negative and null all stay "--".
-                if (nullable2.GetValueOrDefault() > num & nullable2.HasValue)
-                    str = nullable1.HasValue ? nullable1.GetValueOrDefault().ToString(PERCENTAGE_FORMAT_STRING) : (string)null;
+                if (ratio.GetValueOrDefault() > 0.0 & ratio.HasValue)
+                    text = ratio.HasValue ? ratio.GetValueOrDefault().ToString(PERCENTAGE_FORMAT_STRING) : null;
             }
             catch (Exception ex)
             {
-                str = DEFAULT_VALUE;
+                text = DEFAULT_VALUE;
                 // The rethrow drops the original exception, so the binding sees only this message.
                 throw new ArgumentException($"PERCENTAGE CONVERTER CANNOT CONVERT VALUE [{value}]");
             }
-            return str;
+            return text;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
@@ -66,25 +64,25 @@ namespace BrataLia.Converters
         {
             // Null and the resolver's sentinel both write an empty string, which marks the value
             // as unset in JSON.
-            if (value == null || value == (object)NullSafeContractResolver.Sentinel)
+            if (value == null || value == NullSafeContractResolver.Sentinel)
             {
                 writer.WriteValue(string.Empty);
             }
             else
             {
-                string str;
+                string text;
                 try
                 {
                     // Numeric values are widened to double; zero is written as a percentage
                     // here, unlike the UI.
-                    double? nullable = System.Convert.ToDouble(value, CultureInfo.InvariantCulture);
-                    str = (nullable.HasValue ? nullable.GetValueOrDefault().ToString(PERCENTAGE_FORMAT_STRING) : (string)null) ?? string.Empty;
+                    double? ratio = System.Convert.ToDouble(value, CultureInfo.InvariantCulture);
+                    text = (ratio.HasValue ? ratio.GetValueOrDefault().ToString(PERCENTAGE_FORMAT_STRING) : null) ?? string.Empty;
                 }
                 catch (Exception ex)
                 {
                     throw new ArgumentException($"PERCENTAGE CONVERTER FAILED TO CONVERT VALUE[{value}]");
                 }
-                writer.WriteValue(str);
+                writer.WriteValue(text);
             }
         }
     }

@@ -20,35 +20,33 @@ namespace BrataLia.Converters
         /// </summary>
         public override bool CanConvert(Type objectType)
         {
-            bool flag1 = objectType == typeof(double);
-            bool flag2 = objectType == typeof(float);
-            bool flag3 = objectType == typeof(int);
-            bool flag4 = objectType == typeof(uint);
-            bool flag5 = objectType == null;
-            return flag1 | flag2 | flag3 | flag5 | flag4;
+            bool isDouble = objectType == typeof(double);
+            bool isFloat = objectType == typeof(float);
+            bool isInt = objectType == typeof(int);
+            bool isUInt = objectType == typeof(uint);
+            bool isUnknownType = objectType == null;
+            return isDouble | isFloat | isInt | isUnknownType | isUInt;
         }
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            string str = DEFAULT_VALUE;
+            string text = DEFAULT_VALUE;
             try
             {
                 // Only a boxed double or null unboxes; int, uint and float throw despite passing
                 // CanConvert.
-                double? nullable1 = (double?)value;
-                double? nullable2 = nullable1;
-                double num = 0.0;
+                double? ratio = (double?)value;
                 // Zero, negative and null show "--" in the UI.
-                if (nullable2.GetValueOrDefault() > num & nullable2.HasValue)
-                    str = nullable1.HasValue ? nullable1.GetValueOrDefault().ToString(PERCENTAGE_FORMAT_STRING) : (string)null;
+                if (ratio.GetValueOrDefault() > 0.0 & ratio.HasValue)
+                    text = ratio.HasValue ? ratio.GetValueOrDefault().ToString(PERCENTAGE_FORMAT_STRING) : null;
             }
             catch (Exception ex)
             {
-                str = DEFAULT_VALUE;
+                text = DEFAULT_VALUE;
                 // The original exception is replaced by this ArgumentException.
                 throw new ArgumentException($"PERCENTAGE CONVERTER CANNOT CONVERT VALUE [{value}]");
             }
-            return str;
+            return text;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
@@ -64,24 +62,24 @@ namespace BrataLia.Converters
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
             // Null and the resolver sentinel write an empty string to mark an unset value.
-            if (value == null || value == (object)NullSafeContractResolver.Sentinel)
+            if (value == null || value == NullSafeContractResolver.Sentinel)
             {
                 writer.WriteValue(string.Empty);
             }
             else
             {
-                string str;
+                string text;
                 try
                 {
                     // Zero is written here as a percentage, unlike the UI, where it shows "--".
-                    double? nullable = value is int || value is uint || value is float ? System.Convert.ToDouble(value) : (double?)value;
-                    str = (nullable.HasValue ? nullable.GetValueOrDefault().ToString(PERCENTAGE_FORMAT_STRING) : (string)null) ?? string.Empty;
+                    double? ratio = value is int || value is uint || value is float ? System.Convert.ToDouble(value) : (double?)value;
+                    text = (ratio.HasValue ? ratio.GetValueOrDefault().ToString(PERCENTAGE_FORMAT_STRING) : null) ?? string.Empty;
                 }
                 catch (Exception ex)
                 {
                     throw new ArgumentException($"PERCENTAGE CONVERTER FAILED TO CONVERT VALUE[{value}]");
                 }
-                writer.WriteValue(str);
+                writer.WriteValue(text);
             }
         }
     }

@@ -15,54 +15,46 @@ namespace BrataLia.Converters
         private const string DEFAULT_VALUE = "--";
         public override bool CanConvert(Type objectType)
         {
-            bool flag1 = objectType == typeof(double);
-            bool flag2 = objectType == typeof(float);
-            bool flag3 = objectType == typeof(int);
-            bool flag4 = objectType == typeof(uint);
-            return flag1 | flag2 | flag3 | flag4;
+            bool isDouble = objectType == typeof(double);
+            bool isFloat = objectType == typeof(float);
+            bool isInt = objectType == typeof(int);
+            bool isUInt = objectType == typeof(uint);
+            return isDouble | isFloat | isInt | isUInt;
         }
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            string str = DEFAULT_VALUE;
+            string text = DEFAULT_VALUE;
             try
             {
                 // Only a boxed int or null unboxes; double, float and uint pass CanConvert but
                 // throw here.
-                int? nullable1 = (int?)value;
-                int num;
-                string str1;
-                if (!nullable1.HasValue)
+                int? plusMinus = (int?)value;
+                if (!plusMinus.HasValue)
                 {
-                    str1 = (string)null;
+                    text = null;
                 }
                 else
                 {
-                    num = nullable1.GetValueOrDefault();
-                    str1 = num.ToString(PLUSMINUS_FORMAT_STRING);
+                    text = plusMinus.GetValueOrDefault().ToString(PLUSMINUS_FORMAT_STRING);
                 }
-                str = str1;
-                int? nullable2 = nullable1;
-                num = 0;
                 // Negative values already carry their minus sign from formatting.
-                if (nullable2.GetValueOrDefault() < num & nullable2.HasValue)
+                if (plusMinus.GetValueOrDefault() < 0 & plusMinus.HasValue)
                 {
-                    str = str ?? "";
+                    text = text ?? "";
                 }
                 else
                 {
-                    nullable2 = nullable1;
-                    num = 0;
                     // Null and zero both fall to "--".
-                    str = !(nullable2.GetValueOrDefault() > num & nullable2.HasValue) ? DEFAULT_VALUE : "+" + str;
+                    text = !(plusMinus.GetValueOrDefault() > 0 & plusMinus.HasValue) ? DEFAULT_VALUE : "+" + text;
                 }
             }
             catch (Exception ex)
             {
-                str = DEFAULT_VALUE;
+                text = DEFAULT_VALUE;
                 throw new ArgumentException($"PLUS/MINUS CONVERTER CANNOT CONVERT VALUE [{value}]");
             }
-            return str;
+            return text;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
@@ -79,36 +71,28 @@ namespace BrataLia.Converters
         /// </summary>
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            string PlusMinus = DEFAULT_VALUE; ;
+            string text = DEFAULT_VALUE;
             try
             {
-                double? nullable1 = value == null ? (double?)null : System.Convert.ToDouble(value, CultureInfo.InvariantCulture);
-                double num;
-                string str;
-                if (!nullable1.HasValue)
+                double? plusMinus = value == null ? null : System.Convert.ToDouble(value, CultureInfo.InvariantCulture);
+                if (!plusMinus.HasValue)
                 {
-                    str = null;
+                    text = null;
                 }
                 else
                 {
-                    num = nullable1.GetValueOrDefault();
-                    str = num.ToString(PLUSMINUS_FORMAT_STRING);
+                    text = plusMinus.GetValueOrDefault().ToString(PLUSMINUS_FORMAT_STRING);
                 }
 
-                PlusMinus = str;
-                double? nullable2 = nullable1;
-                num = 0;
                 // Returning here still writes the formatted negative value through finally.
-                if (nullable2.GetValueOrDefault() < num & nullable2.HasValue)
+                if (plusMinus.GetValueOrDefault() < 0 & plusMinus.HasValue)
                 {
-                    PlusMinus = PlusMinus ?? "";
+                    text = text ?? "";
                     return;
                 }
 
-                nullable2 = nullable1;
-                num = 0;
                 // Zero and null write "0".
-                PlusMinus = !(nullable2.GetValueOrDefault() > num & nullable2.HasValue) ? "0" : "+" + PlusMinus;
+                text = !(plusMinus.GetValueOrDefault() > 0 & plusMinus.HasValue) ? "0" : "+" + text;
             }
             catch (Exception ex)
             {
@@ -118,7 +102,7 @@ namespace BrataLia.Converters
             }
             finally
             {
-                writer.WriteValue(PlusMinus);
+                writer.WriteValue(text);
             }
         }
     }

@@ -14,13 +14,13 @@ namespace BrataLia.Converters
         private const string DEFAULT_STRING_VALUE = "--";
         public override bool CanConvert(Type objectType)
         {
-            bool flag1 = objectType == typeof(double);
-            bool flag2 = objectType == typeof(float);
-            bool flag3 = objectType == typeof(int);
-            bool flag4 = objectType == typeof(uint);
-            bool flag5 = objectType == typeof(string);
-            bool flag6 = objectType == null;
-            return flag1 | flag2 | flag3 | flag6 | flag5 | flag4;
+            bool isDouble = objectType == typeof(double);
+            bool isFloat = objectType == typeof(float);
+            bool isInt = objectType == typeof(int);
+            bool isUInt = objectType == typeof(uint);
+            bool isString = objectType == typeof(string);
+            bool isUnknownType = objectType == null;
+            return isDouble | isFloat | isInt | isUnknownType | isString | isUInt;
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
@@ -30,9 +30,9 @@ namespace BrataLia.Converters
 
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            string str;
+            string text;
             // Null and the resolver sentinel write an empty string to mark an unset value.
-            if (value == null || value == (object)NullSafeContractResolver.Sentinel)
+            if (value == null || value == NullSafeContractResolver.Sentinel)
             {
                 writer.WriteValue(string.Empty);
             }
@@ -42,76 +42,75 @@ namespace BrataLia.Converters
                 {
                     // Doubles and floats get one decimal with the current culture, so 1234.56
                     // writes "1,234.6" under an English locale.
-                    str = d.ToString(DOUBLE_STRING_FORMAT);
+                    text = d.ToString(DOUBLE_STRING_FORMAT);
                 }
                 else if (value is decimal @decimal)
                 {
                     // Decimals get three places without a forced leading zero, so 0.5 writes
                     // ".500".
-                    str = @decimal.ToString(DECIMAL_STRING_FORMAT);
+                    text = @decimal.ToString(DECIMAL_STRING_FORMAT);
                 }
                 else if (value is float f)
                 {
-                    str = f.ToString(DOUBLE_STRING_FORMAT);
+                    text = f.ToString(DOUBLE_STRING_FORMAT);
                 }
                 else if (value is int i)
                 {
-                    str = i.ToString(INTEGER_STRING_FORMAT);
+                    text = i.ToString(INTEGER_STRING_FORMAT);
                 }
                 else if (value is uint u)
                 {
-                    str = u.ToString(INTEGER_STRING_FORMAT);
+                    text = u.ToString(INTEGER_STRING_FORMAT);
                 }
                 else if (value is string s)
                 {
-                    str = string.IsNullOrEmpty(s) ? string.Empty : s;
+                    text = string.IsNullOrEmpty(s) ? string.Empty : s;
                 }
                 else
                 {
-                    str = value.ToString();
+                    text = value.ToString();
                 }
 
-                writer.WriteValue(str);
+                writer.WriteValue(text);
             }
         }
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            string str = DEFAULT_STRING_VALUE;
+            string text = DEFAULT_STRING_VALUE;
             // A missing parameter becomes an empty format, which is the type's general format.
-            string type = parameter != null ? parameter.ToString() : (string)null;
-            if (type == null)
-                type = "";
-            string type1 = type;
+            string format = parameter != null ? parameter.ToString() : null;
+            if (format == null)
+                format = "";
 
             try
             {
-                Type type2 = value?.GetType();
+                Type valueType = value?.GetType();
                 // Zero and negative numbers and empty strings all stay "--", so a real zero never
                 // shows.
-                if (type2 == typeof(double) || type2 == typeof(double))
+                if (valueType == typeof(double))
                 {
                     if ((double)value > 0.0)
-                        str = ((double)value).ToString(type1);
+                        text = ((double)value).ToString(format);
                 }
-                else if (type2 == typeof(float) || type2 == typeof(float))
+                else if (valueType == typeof(float))
                 {
                     if ((float)value > 0.0)
-                        str = ((float)value).ToString(type1);
+                        text = ((float)value).ToString(format);
                 }
-                else if (type2 == typeof(int) || type2 == typeof(int))
+                else if (valueType == typeof(int))
                 {
                     if ((int)value > 0)
-                        str = ((int)value).ToString(type1);
+                        text = ((int)value).ToString(format);
                 }
-                else if (type2 == typeof(uint) || type2 == typeof(uint))
+                else if (valueType == typeof(uint))
                 {
                     if ((uint)value > 0U)
-                        str = ((uint)value).ToString(type1);
+                        text = ((uint)value).ToString(format);
                 }
-                else if ((type2 == typeof(string) || type2 == typeof(string)) && !string.IsNullOrEmpty(value.ToString()))
+                else if (valueType == typeof(string) && !string.IsNullOrEmpty(value.ToString()))
                 {
-                    str = value.ToString();
+                    text = value.ToString();
                 }
             }
             catch (Exception ex)
@@ -120,7 +119,7 @@ namespace BrataLia.Converters
                 // this is the forward path.
                 throw new ArgumentException($"PRIMITIVE CONVERTER CANNOT CONVERT BACK VALUE [{value}]");
             }
-            return str;
+            return text;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -22,12 +22,10 @@ namespace BrataLia.Converters
             {
                 // Only a boxed double or null unboxes; any other type is rethrown as
                 // ArgumentException.
-                double? nullable1 = (double?)value;
-                double? nullable2 = nullable1;
-                double num = 0.0;
+                double? savePct = (double?)value;
                 // Zero, negative and null show "0.000".
-                if (nullable2.GetValueOrDefault() > num & nullable2.HasValue)
-                    aSavePctString = nullable1.HasValue ? nullable1.GetValueOrDefault().ToString(DOUBLE_FORMAT_STRING) : (string)null;
+                if (savePct.GetValueOrDefault() > 0.0 & savePct.HasValue)
+                    aSavePctString = savePct.HasValue ? savePct.GetValueOrDefault().ToString(DOUBLE_FORMAT_STRING) : null;
             }
             catch (Exception ex)
             {
@@ -51,8 +49,8 @@ namespace BrataLia.Converters
         {
             // JSON uses the same format but skips the positive check, so zero writes ".000", not
             // "0.000".
-            string str = value.ToString(DOUBLE_FORMAT_STRING);
-            writer.WriteValue(str);
+            string text = value.ToString(DOUBLE_FORMAT_STRING);
+            writer.WriteValue(text);
         }
     }
 }

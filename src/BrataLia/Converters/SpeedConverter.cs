@@ -59,7 +59,7 @@ namespace BrataLia.Converters
                         : _settings.SystemOfMeasurement == SystemOfMeasurementEnum.IMPERIAL
                         ? FEET_PER_SECOND_TO_MPH_CONVERTER
                         : 1.00;
-                    result = ((double)value * converter).ToString(DOUBLE_FORMAT_STRING);
+                    result = (value * converter).ToString(DOUBLE_FORMAT_STRING);
                 }
             }
             catch (Exception)
@@ -101,7 +101,7 @@ namespace BrataLia.Converters
                         ? FEET_PER_SECOND_TO_MPH_CONVERTER 
                         : 1.00;
 
-                    result = ((double?)value * converter) ?.ToString(DOUBLE_FORMAT_STRING) ?? "";
+                    result = (val * converter) ?.ToString(DOUBLE_FORMAT_STRING) ?? "";
                 }
             }
             catch (Exception)
