@@ -572,9 +572,8 @@ namespace BrataLia
       Period = updateData.Period;
       EventStatusDetail = updateData.EventStatusDetail;
       GameStatus = updateData.EventStatus;
-      // A missing power-play block maps to the enum member with value 0, and its seconds fall to
-      // 0.
-      PowerPlayState = updateData?.PowerPlayInfo?.State ?? 0;
+      // A missing power-play block maps to PpStateUnknown, and its seconds fall to 0.
+      PowerPlayState = updateData?.PowerPlayInfo?.State ?? enPowerPlayState.PpStateUnknown;
       PowerPlaySeconds = updateData?.PowerPlayInfo?.CurrentSituationSecondsRemaining ?? 0;
     }
   }

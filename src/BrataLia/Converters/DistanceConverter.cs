@@ -6,6 +6,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using BrataLia.Models;
 using BrataLia.Services.Configuration;
+using BrataLia.Models.Common;
 
 namespace BrataLia.Converters
 {
@@ -37,12 +38,12 @@ namespace BrataLia.Converters
             if(unitOfMeasure == SystemOfMeasurementEnum.METRIC)
             {
                 //conversion for feet to kilometer conversion
-                conversionFactor = 0.0003048;
+                conversionFactor = Conversions.FEET_TO_KILOMETERS_UNIT_CONVERTER;
             }
             else if(unitOfMeasure == SystemOfMeasurementEnum.IMPERIAL)
             {
                 //conversion for feet to mile conversion
-                conversionFactor = 0.000189394;
+                conversionFactor = Conversions.FEET_TO_MILES_UNIT_CONVERTER;
             }
 
             return conversionFactor * value;

@@ -66,7 +66,7 @@ namespace BrataLia.Converters
                             aPeriodString = (System.Math.Abs(numRegPeriods - period) == 1 ? string.Empty : System.Math.Abs(numRegPeriods - period).ToString()) + "OT INTERMISSION";
                         }
                     }
-                    else if (eventStatusDetail == enEventStatusDetail.EventStatusDetailShootout || eventStatusDetail == 0)
+                    else if (eventStatusDetail == enEventStatusDetail.EventStatusDetailShootout || eventStatusDetail == enEventStatusDetail.EventStatusDetailNone)
                     {
                         aPeriodString = "SHOOTOUT";
                     }

@@ -386,7 +386,7 @@ namespace BrataLia.Mappers
         {
             // A ShotResult of 0 is taken as unset, so the first property with a non-zero result
             // wins.
-            model.ShotResult = callemex.Properties.FirstOrDefault(p => p.ShotResult != 0)?.ShotResult ?? enShotResult.ShotResultUnknown;
+            model.ShotResult = callemex.Properties.FirstOrDefault(p => p.ShotResult != enShotResult.ShotResultUnknown)?.ShotResult ?? enShotResult.ShotResultUnknown;
             model.ShotSpeed = callemex.Properties.FirstOrDefault(p => p.HasSpeed)?.Speed;
             model.ShotType = callemex.Properties.FirstOrDefault(p => !string.IsNullOrEmpty(p.ShotType))?.ShotType ?? "??";
             model.Shooter = (Models.Players.PlayerModel)_playerService.GetPlayerByEntityId(callemex.Participants
@@ -494,9 +494,9 @@ namespace BrataLia.Mappers
                     IPlayer player = _playerService.GetPlayerByEntityId(participant.EntityId);
                     on = player?.Tricode;
                     subs += $"#{player?.Jersey} {player?.NameLast.ToUpper()}, ";
-                    // A substitute that cannot be found sets the team to 0, so the code is not
-                    // reversed.
-                    vh = player?.VisOrHome ?? 0;
+                    // A substitute that cannot be found sets the team to NeitherTeam, so the code is
+                    // not reversed.
+                    vh = player?.VisOrHome ?? enVisOrHome.NeitherTeam;
                 }
             }
 

@@ -338,7 +338,7 @@ namespace BrataLia.Models
         {
             GameState.SCHEDULED => TimeZoneInfo.ConvertTime(StartsAt, DisplayTimeZone)
                 .ToString("h:mm tt", System.Globalization.CultureInfo.InvariantCulture),
-            GameState.INTERMISSION => IntermissionNumber <= 3 ? Ordinal(IntermissionNumber) : "OT",
+            GameState.INTERMISSION => IntermissionNumber <= RegulationPeriods ? Ordinal(IntermissionNumber) : "OT",
             GameState.FINAL => DecidedIn switch
             {
                 DecidedIn.OVERTIME => "FINAL/OT",

@@ -47,8 +47,8 @@ namespace BrataLia.ViewModels
             Standings = new StandingsObservableCollectionModel();
             SelectedSortOption = SortOption.PLAYOFF;
             ComboBoxItems = new ObservableCollection<string>();
-            // Lists seasons from the current calendar year down to 2021, newest first.
-            for (var i = DateTime.Today.Year; i >= 2021; i--)
+            // Lists seasons from the current calendar year down to the earliest offered, newest first.
+            for (var i = DateTime.Today.Year; i >= LoadHistoricalGameViewModel.MinSeasonYear; i--)
             {
                 ComboBoxItems.Add(i.ToString());
             }

@@ -3,6 +3,7 @@ using BrataLia.Converters;
 using System;
 using System.ComponentModel.DataAnnotations;
 using CALLEMEX.OASIS.Protocols.Level2Tracking.Optics2D;
+using BrataLia.Models.Common;
 
 namespace BrataLia.Models.Players
 {
@@ -162,12 +163,12 @@ namespace BrataLia.Models.Players
         [Display(Name="Avg Speed (MPH)", ShortName="Avg Speed (MPH)")]
         [JsonProperty("Avg Speed MPH", Order = 31)]
         [JsonConverter(typeof(PrimitiveConverter))]
-        public double AvgSpeedMph => AvgSpeed * 0.681818;
+        public double AvgSpeedMph => AvgSpeed * Conversions.FEET_PER_SECOND_TO_MPH_CONVERTER;
 
         [Display(Name="Avg Speed (KPH)", ShortName="Avg Speed (KPH)")]
         [JsonProperty("Avg Speed KPH", Order = 32)]
         [JsonConverter(typeof(PrimitiveConverter))]
-        public double AvgSpeedKph => AvgSpeed * 1.09728;
+        public double AvgSpeedKph => AvgSpeed * Conversions.FEET_PER_SECOND_TO_KPH_CONVERTER;
 
         [Display(Name="Current Skate Speed", ShortName="Curr. Speed", GroupName="Skating")]
         [JsonProperty("Current Speed", Order = 50)]
@@ -177,12 +178,12 @@ namespace BrataLia.Models.Players
         [Display(Name="Current Skate Speed (KPH)", ShortName="Curr. Speed (KPH)")]
         [JsonProperty("Current Speed (KPH)", Order = 52)]
         [JsonConverter(typeof(PrimitiveConverter))]
-        public double CurrentSpeedKph => CurrentSpeed * 1.09728;
+        public double CurrentSpeedKph => CurrentSpeed * Conversions.FEET_PER_SECOND_TO_KPH_CONVERTER;
 
         [Display(Name="Current Skate Speed (MPH)", ShortName="Curr. Speed (MPH)")]
         [JsonProperty("Current Speed (MPH)", Order = 51)]
         [JsonConverter(typeof(PrimitiveConverter))]
-        public double CurrentSpeedMph => CurrentSpeed * 0.681818;
+        public double CurrentSpeedMph => CurrentSpeed * Conversions.FEET_PER_SECOND_TO_MPH_CONVERTER;
 
         [Display(Name="Def. Zone Time", ShortName="Def. Zone", GroupName="Ice Time")]
         [JsonProperty("Defensive Zone Time", Order = 24)]
@@ -203,12 +204,12 @@ namespace BrataLia.Models.Players
         [Display(Name="Fastest Speed (MPH)", ShortName="Fastest Speed (MPH)")]
         [JsonProperty("Fastest Speed (MPH)", Order = 48)]
         [JsonConverter(typeof(PrimitiveConverter))]
-        public double FastestSpeedMph => FastestSpeed * 0.681818;
+        public double FastestSpeedMph => FastestSpeed * Conversions.FEET_PER_SECOND_TO_MPH_CONVERTER;
 
         [Display(Name="Fastest Speed (KPH)", ShortName="Fastest Speed (KPH)")]
         [JsonProperty("Fastest Speed (KPH)", Order = 49)]
         [JsonConverter(typeof(PrimitiveConverter))]
-        public double FastestSpeedKph => FastestSpeed * 1.09728;
+        public double FastestSpeedKph => FastestSpeed * Conversions.FEET_PER_SECOND_TO_KPH_CONVERTER;
 
         [Display(Name="Last Updated", ShortName="Last Updated")]
         [JsonProperty("Last Updated", Order = 36)]

@@ -12,6 +12,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Windows;
+using BrataLia.Models.Common;
 
 namespace BrataLia.Models.Players
 {
@@ -201,13 +202,13 @@ namespace BrataLia.Models.Players
         {
             // The factor 0.681818 converts feet per second to miles per hour (3600 / 5280). For
             // example, 100 ft/s becomes about 68.18 mph.
-            get { return FastestShotSpeed * 0.681818; }
+            get { return FastestShotSpeed * Conversions.FEET_PER_SECOND_TO_MPH_CONVERTER; }
         }
 
         [Display(Name = "Unofficial Fastest Shot (MPH)", ShortName = "Unofficial Fastest Shot (MPH)"), JsonProperty("Unofficial Fastest Shot (MPH)", Order = 45), JsonConverter(typeof(PrimitiveConverter))]
         public double FastestShotSpeedMphUnofficial
         {
-            get { return FastestShotSpeedUnofficial * 0.681818; }
+            get { return FastestShotSpeedUnofficial * Conversions.FEET_PER_SECOND_TO_MPH_CONVERTER; }
         }
 
         [Display(Name = "Fastest Shot (KPH)", ShortName = "Fastest Shot (KPH)"), JsonProperty("Fastest Shot (KPH)", Order = 46), JsonConverter(typeof(PrimitiveConverter))]
@@ -215,13 +216,13 @@ namespace BrataLia.Models.Players
         {
             // The factor 1.09728 converts feet per second to kilometres per hour (0.3048 × 3.6).
             // For example, 100 ft/s becomes about 109.73 km/h.
-            get { return FastestShotSpeed * 1.09728; }
+            get { return FastestShotSpeed * Conversions.FEET_PER_SECOND_TO_KPH_CONVERTER; }
         }
 
         [Display(Name = "Unofficial Fastest Shot (KPH)", ShortName = "Unofficial Fastest Shot (KPH)"), JsonProperty("Unofficial Fastest Shot (KPH)", Order = 46), JsonConverter(typeof(PrimitiveConverter))]
         public double FastestShotSpeedKphUnofficial
         {
-            get { return FastestShotSpeedUnofficial * 1.09728; }
+            get { return FastestShotSpeedUnofficial * Conversions.FEET_PER_SECOND_TO_KPH_CONVERTER; }
         }
 
         [Display(Name = "Starter", ShortName = "Starter"), JsonIgnore]
@@ -263,13 +264,13 @@ namespace BrataLia.Models.Players
         {
             // When no goal speed is set this stays null, because the nullable multiply passes the
             // null through. It does not fall back to zero the way the shot speeds do.
-            get { return GoalSpeed * 0.681818; }
+            get { return GoalSpeed * Conversions.FEET_PER_SECOND_TO_MPH_CONVERTER; }
         }
 
         [Display(Name = "Last Goal (KPH)", ShortName = "Last Goal (KPH)"), JsonProperty("Last Goal (KPH)", Order = 36), JsonConverter(typeof(PrimitiveConverter))]
         public double? GoalSpeedKph
         {
-            get { return GoalSpeed * 1.09728; }
+            get { return GoalSpeed * Conversions.FEET_PER_SECOND_TO_KPH_CONVERTER; }
         }
 
         [JsonIgnore]
@@ -321,25 +322,25 @@ namespace BrataLia.Models.Players
         [Display(Name = "Last Shot (MPH)", ShortName = "Last Shot (MPH)"), JsonProperty("Last Shot (MPH)", Order = 33), JsonConverter(typeof(PrimitiveConverter))]
         public double ShotSpeedMph
         {
-            get { return ShotSpeed * 0.681818; }
+            get { return ShotSpeed * Conversions.FEET_PER_SECOND_TO_MPH_CONVERTER; }
         }
 
         [Display(Name = "Unofficial Last Shot (MPH)", ShortName = "Unofficial Last Shot (MPH)"), JsonProperty("Unofficial Last Shot (MPH)", Order = 33), JsonConverter(typeof(PrimitiveConverter))]
         public double ShotSpeedMphUnofficial
         {
-            get { return ShotSpeedUnofficial * 0.681818; }
+            get { return ShotSpeedUnofficial * Conversions.FEET_PER_SECOND_TO_MPH_CONVERTER; }
         }
 
         [Display(Name = "Last Shot (KPH)", ShortName = "Last Shot (KPH)"), JsonProperty("Last Shot (KPH)", Order = 34), JsonConverter(typeof(PrimitiveConverter))]
         public double ShotSpeedKph
         {
-            get { return ShotSpeed * 1.09728; }
+            get { return ShotSpeed * Conversions.FEET_PER_SECOND_TO_KPH_CONVERTER; }
         }
 
         [Display(Name = "Unofficial Last Shot (KPH)", ShortName = "Unofficial Last Shot (KPH)"), JsonProperty("Unofficial Last Shot (KPH)", Order = 34), JsonConverter(typeof(PrimitiveConverter))]
         public double ShotSpeedKphUnofficial
         {
-            get { return ShotSpeedUnofficial * 1.09728; }
+            get { return ShotSpeedUnofficial * Conversions.FEET_PER_SECOND_TO_KPH_CONVERTER; }
         }
 
         [JsonIgnore]
