@@ -27,11 +27,10 @@ namespace BrataLia.ViewModels
             VisOrHome = visOrHome;
             // The goals are copied later on the UI dispatcher, so Goals is empty right after
             // construction and fills once the queued work runs.
-            var displayedShots = shots;
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 // Only GoalMarkerModel entries are kept; other marker types in the collection are
                 // skipped.
-                foreach (var goal in displayedShots.OfType<GoalMarkerModel>()) 
+                foreach (var goal in shots.OfType<GoalMarkerModel>()) 
                 {
                     Goals.Add(goal);
                 }

@@ -53,8 +53,7 @@ namespace BrataLia.Services.Markers
             _sessionManager = sessionManager;
             _sessionManager.OnGameReset += ClearCache;
 
-            var publicCollection = new ReadOnlyObservableCollection<MarkerModel>(_markerCache);
-            Markers = publicCollection;
+            Markers = new ReadOnlyObservableCollection<MarkerModel>(_markerCache);
             // Lets WPF read _markerCache under _collectionLock, so every writer must take this
             // same lock or bound views can see a half-applied change.
             BindingOperations.EnableCollectionSynchronization(_markerCache, _collectionLock);

@@ -121,7 +121,7 @@ namespace BrataLia.Services.Players
         /// Returns the player whose official ID matches, or null.
         /// </summary>
         public IPlayer? GetPlayerByOfficialId(string officialId) =>
-            _playerCache.FirstOrDefault(p => p.Value.OfficialId == officialId).Value ?? null;
+            _playerCache.FirstOrDefault(p => p.Value.OfficialId == officialId).Value;
 
         /// <summary>
         /// Returns all players on the specified team.

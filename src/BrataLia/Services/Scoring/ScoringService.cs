@@ -433,7 +433,7 @@ namespace BrataLia.Services.Scoring
             // Markers are fetched first because their game id is the fallback when no gameId is
             // passed.
             var markersResult = await _apiService.GetOfficialMarkersForVenue(venue);
-            var scoringGameId = markersResult.Item2;
+            var scoringGameId = markersResult.gameId;
 
             // An explicit gameId wins over the one from the markers.
             var activeGameId = !string.IsNullOrEmpty(gameId) ? gameId : scoringGameId;

@@ -341,7 +341,7 @@ namespace BrataLia.Services.Tracking
             {
                 _logger.Info($"Requesting historical markers by Venue: {venue}");
                 var result = await _apiService.GetOfficialMarkersForVenue(venue);
-                activities = result.Item1;
+                activities = result.markers;
             }
             else
             {
