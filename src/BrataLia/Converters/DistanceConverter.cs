@@ -95,13 +95,13 @@ namespace BrataLia.Converters
                         //get the converted values
                         var distance_in_feet = value;
                         var distance_in_miles = GetConvertedValue(value, SystemOfMeasurementEnum.IMPERIAL);
-                        var distance_in_kilometes = GetConvertedValue(value, SystemOfMeasurementEnum.METRIC);
+                        var distance_in_kilometers = GetConvertedValue(value, SystemOfMeasurementEnum.METRIC);
 
                         // Uses the current culture: feet with no decimals, miles and kilometres
                         // with two. Under en-US, 5280 ft writes "5,280", "1.00" and "1.61".
                         feetValue = distance_in_feet.ToString(DOUBLE_WITH_NO_DECIMALS);
                         milesValue = distance_in_miles.ToString(DOUBLE_WITH_TWO_DECIMALS);
-                        kilometersValue = distance_in_kilometes.ToString(DOUBLE_WITH_TWO_DECIMALS);
+                        kilometersValue = distance_in_kilometers.ToString(DOUBLE_WITH_TWO_DECIMALS);
                     }
                 }
             }

@@ -25,10 +25,10 @@ namespace BrataLia.Converters
         /// </summary>
         private GoalMarkerConverter()
         {
-            _scoreboardService = ServiceProviderServiceExtensions.GetService<ScoreboardModel>(ServiceLocator.ServiceProvider);
+            _scoreboard = ServiceProviderServiceExtensions.GetService<ScoreboardModel>(ServiceLocator.ServiceProvider);
         }
 
-        private readonly ScoreboardModel _scoreboardService;
+        private readonly ScoreboardModel _scoreboard;
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
             string aMarkerTimeString = DEFAULT_VALUE;
@@ -40,9 +40,9 @@ namespace BrataLia.Converters
                 // branch and leaves "--".
                 uint period = goal?.Period ?? 0;
 
-                int numRegPeriods = _scoreboardService.NumRegPeriods;
+                int numRegPeriods = _scoreboard.NumRegPeriods;
 
-                int maxPeriods = _scoreboardService.MaxPeriods;
+                int maxPeriods = _scoreboard.MaxPeriods;
 
                 string markerTime = string.Empty;
                 if (goal != null)

@@ -346,10 +346,10 @@ namespace BrataLia.Mappers
             // The player found in the committed-penalty role is stored as the one who committed the
             // penalty; a missing participant or a player with no official id marks it as a team
             // penalty.
-            dynamic benifittingPlayer = participants
+            dynamic committedParticipant = participants
                 .FirstOrDefault(p => (int)p.Role == (int)enMarkerActivityParticipantRole.MapRoleCommittedPenalty);
             model.CommittedPenalty = (Models.Players.PlayerModel)_playerService
-                .GetPlayerByEntityId(benifittingPlayer?.EntityId);
+                .GetPlayerByEntityId(committedParticipant?.EntityId);
             model.IsTeamPenalty = string.IsNullOrEmpty(model.CommittedPenalty?.OfficialId);
             string drawnBy = "N/A";
             dynamic drawnParticipant = participants
@@ -589,7 +589,7 @@ namespace BrataLia.Mappers
             // The four-character code is looked up as given; callers reverse it first when the
             // acting player is on the home team, so the same lookup reads from that team's side.
             // Any code not listed, including an empty string, gives NONE.
-            var str = code switch
+            var goalType = code switch
             {
                 // Even Strength
                 "0651" or "0431" or "0541" or "1551" or "1441" or "1331" => MarkerModel.GoalTypeEnum.EVEN_STRENGTH,
@@ -608,12 +608,12 @@ namespace BrataLia.Mappers
             // A penalty shot is only reported when the code matched none of the listed situations;
             // a listed code always wins over the penalty-shot flag. The non-short-circuit & still
             // evaluates both operands, which are plain values here.
-            if (str == MarkerModel.GoalTypeEnum.NONE & penaltyShot)
+            if (goalType == MarkerModel.GoalTypeEnum.NONE & penaltyShot)
             {
-                str = MarkerModel.GoalTypeEnum.PENALTYSHOT;
+                goalType = MarkerModel.GoalTypeEnum.PENALTYSHOT;
             }
 
-            return str;
+            return goalType;
         }
 
         private Models.Players.PlayerModel GetPlayerModelByRole(MarkerActivity activity,

@@ -12,27 +12,27 @@ namespace BrataLia.Utils
         private const double FEET_PER_SECOND_TO_MPH_RATE = 0.681818;
         private const double FEET_PER_SECOND_TO_KPH_RATE = 1.09728;
 
-        public static double FpmToKph(double speedFpm)
+        public static double FpsToKph(double speedFps)
         {
-            return speedFpm * FEET_PER_SECOND_TO_KPH_RATE;
+            return speedFps * FEET_PER_SECOND_TO_KPH_RATE;
         }
 
         /// <summary>
         /// A null speed yields null, not zero.
         /// </summary>
-        public static double? FpmToKph(double? speedFpm)
+        public static double? FpsToKph(double? speedFps)
         {
-            return speedFpm * FEET_PER_SECOND_TO_KPH_RATE;
+            return speedFps * FEET_PER_SECOND_TO_KPH_RATE;
         }
 
-        public static double FpmToMph(double speedFpm)
+        public static double FpsToMph(double speedFps)
         {
-            return speedFpm * FEET_PER_SECOND_TO_MPH_RATE;
+            return speedFps * FEET_PER_SECOND_TO_MPH_RATE;
         }
 
-        public static double? FpmToMph(double? speedFpm)
+        public static double? FpsToMph(double? speedFps)
         {
-            return speedFpm * FEET_PER_SECOND_TO_MPH_RATE;
+            return speedFps * FEET_PER_SECOND_TO_MPH_RATE;
         }
     }
 }

@@ -485,10 +485,10 @@ namespace BrataLia.ViewModels
             if (marker is PenaltyModel penalty)
             {
                 // A role with no player, or a name not in either list, counts as not selected.
-                var comitted = allPlayers.FirstOrDefault(p => p.Name == penalty.CommittedPenalty?.NameLast)?.IsSelected ?? false;
+                var committed = allPlayers.FirstOrDefault(p => p.Name == penalty.CommittedPenalty?.NameLast)?.IsSelected ?? false;
                 var victim = allPlayers.FirstOrDefault(p => p.Name == penalty.Victim?.NameLast)?.IsSelected ?? false;
                 // Team penalties pass whatever players are selected.
-                return comitted || victim || penalty.IsTeamPenalty;
+                return committed || victim || penalty.IsTeamPenalty;
             }
 
             if (marker is GoalMarkerModel goalMarker)

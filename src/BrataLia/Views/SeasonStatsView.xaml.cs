@@ -8,13 +8,13 @@ namespace BrataLia.Views
     /// </summary>
     public partial class SeasonStatsView : Window
     {
-        private readonly SeasonStatsViewModel _mwvm;
+        private readonly SeasonStatsViewModel _viewModel;
         public SeasonStatsView()
         {
             InitializeComponent();
             // The as-cast yields null rather than throwing when the DataContext set in XAML is not
             // a SeasonStatsViewModel.
-            _mwvm = this.DataContext as SeasonStatsViewModel;
+            _viewModel = this.DataContext as SeasonStatsViewModel;
         }
     }
 }

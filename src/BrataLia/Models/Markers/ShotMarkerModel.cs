@@ -22,8 +22,8 @@ namespace BrataLia.Models.Markers
         }
         public ShotMarkerModel(MarkerActivity marker) : base(marker)
         {
-            // GetShooter also sets TeamId when it resolves the team, but line 35 overwrites it
-            // from the shooter's tracking id, so that line decides the final value.
+            // GetShooter also sets TeamId when it resolves the team, but the TeamId assignment
+            // below overwrites it from the shooter's tracking id, so that line decides the final value.
             Shooter = GetShooter(marker);
             ShotResult = DetermineShotResult(marker);
             ShotSpeed = GetShotSpeed(marker);
@@ -71,12 +71,12 @@ namespace BrataLia.Models.Markers
         [Display(Name = "Shot Speed (MPH)", ShortName = "Shot Speed (MPH)")]
         [JsonProperty("Shot Speed (MPH)", Order = 33)]
         [JsonConverter(typeof(PrimitiveConverter))]
-        public double? ShotSpeedMph => ImperialMetricConverters.FpmToMph(ShotSpeed);
+        public double? ShotSpeedMph => ImperialMetricConverters.FpsToMph(ShotSpeed);
     
         [Display(Name = "Shot Speed (KPH)", ShortName = "Shot Speed (KPH)")]
         [JsonProperty("Shot Speed (KPH)", Order = 34)]
         [JsonConverter(typeof(PrimitiveConverter))]
-        public double? ShotSpeedKph => ImperialMetricConverters.FpmToKph(ShotSpeed);
+        public double? ShotSpeedKph => ImperialMetricConverters.FpsToKph(ShotSpeed);
 
         // enShotResult
         private enShotResult _shotResult;
@@ -195,12 +195,12 @@ namespace BrataLia.Models.Markers
         {
             // Max over an empty property list gives null for nullable speeds, and the null then
             // stays null.
-            var maxProperty = marker?.Properties.Max(property => property.Speed);
+            var maxSpeed = marker?.Properties.Max(property => property.Speed);
             var speed = default(double?);
 
-            if (maxProperty > 0)
+            if (maxSpeed > 0)
             {
-                speed = maxProperty;
+                speed = maxSpeed;
             }
 
             return speed;

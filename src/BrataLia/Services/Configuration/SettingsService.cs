@@ -82,14 +82,14 @@ namespace BrataLia.Services.Configuration
             {
                 // The config is opened by explicit path next to the assembly, so the teamSettings
                 // section comes from BrataLia.dll.config whichever process hosts this code.
-                string exePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigFileName);
+                string configFilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigFileName);
 
-                if (!File.Exists(exePath))
+                if (!File.Exists(configFilePath))
                 {
-                    throw new FileNotFoundException($"Configuration file not found: {exePath}");
+                    throw new FileNotFoundException($"Configuration file not found: {configFilePath}");
                 }
 
-                var configFileMap = new ExeConfigurationFileMap { ExeConfigFilename = exePath };
+                var configFileMap = new ExeConfigurationFileMap { ExeConfigFilename = configFilePath };
                 var config = ConfigurationManager.OpenMappedExeConfiguration(
                     configFileMap, ConfigurationUserLevel.None);
 

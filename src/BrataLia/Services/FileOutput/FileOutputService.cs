@@ -314,23 +314,23 @@ namespace BrataLia.Services.FileOutput
         {
             _logger.Debug($"Writing 'OnIce.{_settings.OutputFileType.ToString().ToLower()}' file contents...");
 
-            const int FORWARDS_LIMIT = 7;
+            const int SKATERS_LIMIT = 7;
             const int GOALIES_LIMIT = 1;
 
             TeamModel visitorTeam = _teamService.GetScoreboardTeam(enVisOrHome.Visitor);
             TeamModel homeTeam = _teamService.GetScoreboardTeam(enVisOrHome.Home);
 
             // Filter players on ice
-            List<PlayerModel> awayForwardsList = visitorTeam.Players.OfType<PlayerModel>()
+            List<PlayerModel> awaySkatersList = visitorTeam.Players.OfType<PlayerModel>()
                 .Where(player => player.IceStats.IsOnIce && player.IsGoalie == false).ToList();
 
-            List<PlayerModel> homeForwardsList = homeTeam.Players.OfType<PlayerModel>()
+            List<PlayerModel> homeSkatersList = homeTeam.Players.OfType<PlayerModel>()
                 .Where(player => player.IceStats.IsOnIce && player.IsGoalie == false).ToList();
 
             // The real counts are taken before padding. The Count fields therefore give the true
             // number on ice, for example 5, even though the Player list always has 7 entries.
-            int awayPlayerCount = awayForwardsList.Count();
-            int homePlayerCount = homeForwardsList.Count();
+            int awayPlayerCount = awaySkatersList.Count();
+            int homePlayerCount = homeSkatersList.Count();
 
             List<PlayerModel> awayGoaliesList = visitorTeam.Players.OfType<PlayerModel>()
                 .Where(player => player.IceStats.IsOnIce && player.IsGoalie == true).ToList();
@@ -342,15 +342,15 @@ namespace BrataLia.Services.FileOutput
             int homeGoalieCount = homeGoaliesList.Count();
 
             // Add empty instances to make up the difference to limit (MAX set to 7 for players and 1 for goalies)
-            for (int i = 1; i <= FORWARDS_LIMIT; i++)
+            for (int i = 1; i <= SKATERS_LIMIT; i++)
             {
-                if (awayForwardsList.Count() < i)
+                if (awaySkatersList.Count() < i)
                 {
-                    awayForwardsList.Add(new PlayerModel());
+                    awaySkatersList.Add(new PlayerModel());
                 }
-                if (homeForwardsList.Count() < i)
+                if (homeSkatersList.Count() < i)
                 {
-                    homeForwardsList.Add(new PlayerModel());
+                    homeSkatersList.Add(new PlayerModel());
                 }
             }
 
@@ -372,8 +372,8 @@ namespace BrataLia.Services.FileOutput
             if (_settings.SortOrder == SortOrders.SHIFT_ICE_TIME_THEN_JERSEY)
             {
                 // Sorts by shift time, longest first, with jersey breaking ties.
-                awayPlayers = awayForwardsList.OrderByDescending(player => player.IceStats.ShiftIceTime).ThenBy(player => player.Jersey).ToList();
-                homePlayers = homeForwardsList.OrderByDescending(player => player.IceStats.ShiftIceTime).ThenBy(player => player.Jersey).ToList();
+                awayPlayers = awaySkatersList.OrderByDescending(player => player.IceStats.ShiftIceTime).ThenBy(player => player.Jersey).ToList();
+                homePlayers = homeSkatersList.OrderByDescending(player => player.IceStats.ShiftIceTime).ThenBy(player => player.Jersey).ToList();
                 awayGoalies = awayGoaliesList.OrderByDescending(goalie => goalie.IceStats.ShiftIceTime).ThenBy(goalie => goalie.Jersey).ToList();
                 homeGoalies = homeGoaliesList.OrderByDescending(goalie => goalie.IceStats.ShiftIceTime).ThenBy(goalie => goalie.Jersey).ToList();
             }
@@ -381,8 +381,8 @@ namespace BrataLia.Services.FileOutput
             {
                 // Players with a jersey come first in jersey order, so padding entries without a
                 // jersey end up last.
-                awayPlayers = awayForwardsList.OrderByDescending(player => player.Jersey.HasValue).ThenBy(player => player.Jersey).ToList();
-                homePlayers = homeForwardsList.OrderByDescending(player => player.Jersey.HasValue).ThenBy(player => player.Jersey).ToList();
+                awayPlayers = awaySkatersList.OrderByDescending(player => player.Jersey.HasValue).ThenBy(player => player.Jersey).ToList();
+                homePlayers = homeSkatersList.OrderByDescending(player => player.Jersey.HasValue).ThenBy(player => player.Jersey).ToList();
                 awayGoalies = awayGoaliesList.OrderByDescending(goalie => goalie.Jersey.HasValue).ThenBy(goalie => goalie.Jersey).ToList();
                 homeGoalies = homeGoaliesList.OrderByDescending(goalie => goalie.Jersey.HasValue).ThenBy(goalie => goalie.Jersey).ToList();
             }
@@ -391,16 +391,16 @@ namespace BrataLia.Services.FileOutput
                 List<String> order = new List<string> { "C", "LW", "RW" };
                 // Players without a jersey go last. Among the rest, centres and wingers come
                 // before others, then jersey order.
-                awayPlayers = awayForwardsList.OrderBy(player => !player.Jersey.HasValue).ThenByDescending(player => order.Contains(player.Position)).ThenBy(player => player.Jersey).ToList();
-                homePlayers = homeForwardsList.OrderBy(player => !player.Jersey.HasValue).ThenByDescending(player => order.Contains(player.Position)).ThenBy(player => player.Jersey).ToList();
+                awayPlayers = awaySkatersList.OrderBy(player => !player.Jersey.HasValue).ThenByDescending(player => order.Contains(player.Position)).ThenBy(player => player.Jersey).ToList();
+                homePlayers = homeSkatersList.OrderBy(player => !player.Jersey.HasValue).ThenByDescending(player => order.Contains(player.Position)).ThenBy(player => player.Jersey).ToList();
                 awayGoalies = awayGoaliesList.OrderBy(goalie => !goalie.Jersey.HasValue).ThenByDescending(goalie => order.Contains(goalie.Position)).ThenBy(goalie => goalie.Jersey).ToList();
                 homeGoalies = homeGoaliesList.OrderBy(goalie => !goalie.Jersey.HasValue).ThenByDescending(goalie => order.Contains(goalie.Position)).ThenBy(goalie => goalie.Jersey).ToList();
             }
             else if (_settings.SortOrder == SortOrders.DEFENSEMEN_FIRST_THEN_JERSEY)
             {
                 // Same as above, but defensemen lead. For goalies the "G" position leads.
-                awayPlayers = awayForwardsList.OrderBy(player => !player.Jersey.HasValue).ThenByDescending(player => player.Position == "D").ThenBy(player => player.Jersey).ToList();
-                homePlayers = homeForwardsList.OrderBy(player => !player.Jersey.HasValue).ThenByDescending(player => player.Position == "D").ThenBy(player => player.Jersey).ToList();
+                awayPlayers = awaySkatersList.OrderBy(player => !player.Jersey.HasValue).ThenByDescending(player => player.Position == "D").ThenBy(player => player.Jersey).ToList();
+                homePlayers = homeSkatersList.OrderBy(player => !player.Jersey.HasValue).ThenByDescending(player => player.Position == "D").ThenBy(player => player.Jersey).ToList();
                 awayGoalies = awayGoaliesList.OrderBy(goalie => !goalie.Jersey.HasValue).ThenByDescending(goalie => goalie.Position == "G").ThenBy(goalie => goalie.Jersey).ToList();
                 homeGoalies = homeGoaliesList.OrderBy(goalie => !goalie.Jersey.HasValue).ThenByDescending(goalie => goalie.Position == "G").ThenBy(goalie => goalie.Jersey).ToList();
             }
@@ -415,12 +415,12 @@ namespace BrataLia.Services.FileOutput
             {
                 Away = new OnIceTeamOutput()
                 {
-                    Player = awayPlayers?.Take(FORWARDS_LIMIT),
+                    Player = awayPlayers?.Take(SKATERS_LIMIT),
                     Goalie = awayGoalies
                 },
                 Home = new OnIceTeamOutput()
                 {
-                    Player = homePlayers?.Take(FORWARDS_LIMIT),
+                    Player = homePlayers?.Take(SKATERS_LIMIT),
                     Goalie = homeGoalies
                 },
                 AwayPlayerCount = awayPlayerCount,
@@ -663,7 +663,7 @@ namespace BrataLia.Services.FileOutput
             // Official shots taken in the last allowed period (MaxPeriods) are treated as shootout
             // attempts and matched to a side by the shooter's tricode.
             List<ShotMarkerModel> shootoutShots = _markerService.GetShots().Where(shot => shot.Period == this._scoreboard.MaxPeriods && shot.IsOfficial).ToList();
-            ShootoutOutput ShootoutOutput = new ShootoutOutput
+            ShootoutOutput shootoutOutput = new ShootoutOutput
             {
                 Away = new ShootoutShotsOutput()
                 {
@@ -680,7 +680,7 @@ namespace BrataLia.Services.FileOutput
                 }
             };
 
-            _shootoutFileWriter.WriteFile(ShootoutOutput, rootElement: "Shootout", OmitPlayersOnlyMembers);
+            _shootoutFileWriter.WriteFile(shootoutOutput, rootElement: "Shootout", OmitPlayersOnlyMembers);
         }
 
         private void WriteTeamStatsFile()

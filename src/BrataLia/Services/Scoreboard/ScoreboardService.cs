@@ -117,14 +117,14 @@ namespace BrataLia.Services.Scoreboard
                 // Minutes already played in earlier periods, for example a 20-minute PeriodLength
                 // in period 3 gives 20 * 2 = 40. With no event info yet it falls
                 // back to a 20-minute period length, and period 0 counts as no prior periods.
-                var periodLength = (_gameConfig?.PeriodLength ?? 20) * (scoreboardData.Period > 0 ? scoreboardData.Period - 1 : 0);
+                var elapsedPeriodsMinutes = (_gameConfig?.PeriodLength ?? 20) * (scoreboardData.Period > 0 ? scoreboardData.Period - 1 : 0);
 
                 HomeScore = scoreboardData.HomeScore;
                 VisitorScore = scoreboardData.VisitorScore;
                 CurrentPeriod = scoreboardData.Period;
                 // Seconds above 59 roll into minutes in the TimeSpan constructor, so 40 minutes
                 // plus 95 seconds is 41:35.
-                TimeElapsed = new TimeSpan(0, 0, (int)periodLength, (int)scoreboardData.PeriodSecondsElapsed);
+                TimeElapsed = new TimeSpan(0, 0, (int)elapsedPeriodsMinutes, (int)scoreboardData.PeriodSecondsElapsed);
                 GameStatusDetail = scoreboardData.EventStatusDetail;
 
                 if (_lastStatus != scoreboardData.EventStatus)

@@ -280,8 +280,8 @@ namespace BrataLia.Services.Scoring
                 // empty, shorter, or non-numeric in those parts use the current-season fallback
                 // below.
                 if (parts.Length >= 4
-                    && int.TryParse(parts[2], out var monthYear)
-                    && int.TryParse(parts[3], out var gameDay))
+                    && int.TryParse(parts[2], out var year)
+                    && int.TryParse(parts[3], out var month))
                 {
                     var day = parts.Length >= 5 && int.TryParse(parts[4], out var parsedDay)
                         ? parsedDay
@@ -291,7 +291,7 @@ namespace BrataLia.Services.Scoring
                     // "A_B_2024_3" gives the 1st of March. Values that parse as integers but fall
                     // outside a valid date make the DateTime constructor throw
                     // ArgumentOutOfRangeException, which is not caught here.
-                    return SeasonYear.For(new DateTime(monthYear, gameDay, day));
+                    return SeasonYear.For(new DateTime(year, month, day));
                 }
             }
             // This runs only when SeasonYear.ForToday yields null; the previous calendar year is

@@ -40,10 +40,9 @@ namespace BrataLia.Services.Tracking
         /// </summary>
         Task<List<EventSchedule>> GetGamesForSeasonAsync(string venue = null, int? season = null);
         /// <summary>
-        /// Returns the markers together with the end-of-game time as a UTC string, not as a
-        /// DateTime.
+        /// Returns the markers together with the id of their game.
         /// </summary>
-        Task<(List<MarkerActivity> markers, string endGameDateTimeUTC)> GetHistoricalMarkersAsync(string venue, string gameId);
+        Task<(List<MarkerActivity> markers, string gameId)> GetHistoricalMarkersAsync(string venue, string gameId);
         Task LoadGameContextAsync(string venue = null, string gameId = null);
         Task<List<MarkerActivity>> GetHistoricalUnofficialShotMarkersAsync(string venue, string gameId);
         string ParseVenueFromGameId(string gameId);
