@@ -76,7 +76,7 @@ namespace BrataLia.Converters
             }
             else if (value is float)
             {
-                timespan = TimeSpan.FromSeconds((double)(float)value);
+                timespan = TimeSpan.FromSeconds((float)value);
             }
             else if (value is int)
             {
@@ -130,7 +130,7 @@ namespace BrataLia.Converters
                 }
                 else if (type == typeof(float))
                 {
-                    timespan = TimeSpan.FromSeconds((double)(float)value);
+                    timespan = TimeSpan.FromSeconds((float)value);
                 }
                 else if (type == typeof(int))
                 {

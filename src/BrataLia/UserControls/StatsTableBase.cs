@@ -276,7 +276,7 @@ namespace BrataLia.UserControls
         {
             // The column is looked up in StatsGrid by sort path; no match changes nothing, and
             // when several columns share a path only the first changes.
-            DataGridColumn column = StatsGrid.Columns.FirstOrDefault(c => c.SortMemberPath == menuItem.DisplayMemberPath?.ToString());
+            DataGridColumn column = StatsGrid.Columns.FirstOrDefault(c => c.SortMemberPath == menuItem.DisplayMemberPath);
             if (column != null)
             {
                 column.Visibility = visibility;

@@ -35,7 +35,7 @@ namespace BrataLia.Utils
         {
             var jersey = 0;
             // A failed match gives an empty group, so the jersey falls back to 0.
-            if(Int32.TryParse(TeamAndJerseyId.Match(entityId ?? String.Empty).Groups["jersey"].Value.ToString(), out int result))
+            if(Int32.TryParse(TeamAndJerseyId.Match(entityId ?? String.Empty).Groups["jersey"].Value, out int result))
             {
                 jersey = result;
             }

@@ -105,7 +105,7 @@ namespace BrataLia.Utils
                 EnsureOutputDirectoryExists();
 
                 _statsLogger.Debug($"Starting to write \'{_fileName}\' {_settings.OutputFileType} file contents");
-                File.WriteAllText(_fileName, json_text.ToString());
+                File.WriteAllText(_fileName, json_text);
                 _statsLogger.Debug($"Finished writing \'{_fileName}\' {_settings.OutputFileType} file contents");
             }
             catch (Exception ex)

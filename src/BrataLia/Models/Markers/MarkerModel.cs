@@ -219,7 +219,7 @@ namespace BrataLia.Models.Markers
             {
                 // The length used for every skipped period depends only on whether the event's own
                 // period is a regulation one.
-                var offsetLength = (uint)Period <= ScoreboardModel.Current.NumRegPeriods ? new TimeSpan(0, ScoreboardModel.Current.PeriodLength, 0) : new TimeSpan(0, ScoreboardModel.Current.OvertimeLength, 0);                    
+                var offsetLength = Period <= ScoreboardModel.Current.NumRegPeriods ? new TimeSpan(0, ScoreboardModel.Current.PeriodLength, 0) : new TimeSpan(0, ScoreboardModel.Current.OvertimeLength, 0);                    
                 offsetLength = new TimeSpan(0, 0, (int)(offsetLength.TotalSeconds * (periodDiff-1)));
 
                 markerTime = markerTime.Add(offsetLength);
@@ -239,7 +239,7 @@ namespace BrataLia.Models.Markers
         private TimeSpan GetTimeSinceStartOfPeriod(TimeSpan timeLeftInPeriodGoalTime)
         {
             var numRegulationPeriods = ScoreboardModel.Current?.NumRegPeriods ?? 0;
-            TimeSpan totalLength = (uint)Period <= numRegulationPeriods ? new TimeSpan(0, ScoreboardModel.Current?.PeriodLength ?? 0, 0) : new TimeSpan(0, ScoreboardModel.Current?.OvertimeLength ?? 0, 0);
+            TimeSpan totalLength = Period <= numRegulationPeriods ? new TimeSpan(0, ScoreboardModel.Current?.PeriodLength ?? 0, 0) : new TimeSpan(0, ScoreboardModel.Current?.OvertimeLength ?? 0, 0);
 
             var periodElapsed = totalLength.Subtract(timeLeftInPeriodGoalTime).Duration();
 
