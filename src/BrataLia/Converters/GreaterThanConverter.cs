@@ -12,31 +12,31 @@ namespace BrataLia.Converters
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            Type rightHandDataType = value?.GetType();
+            Type valueType = value?.GetType();
 
-            bool flag = false;
+            bool isGreater = false;
 
-            if (rightHandDataType == typeof(double))
+            if (valueType == typeof(double))
             {
                 // The parameter is parsed with the current culture, so a decimal parameter like
                 // "0.5" depends on the machine's separator; a null parameter throws.
-                flag = (double)value > double.Parse(parameter.ToString());
+                isGreater = (double)value > double.Parse(parameter.ToString());
             }
-            else if (rightHandDataType == typeof(float))
+            else if (valueType == typeof(float))
             {
-                flag = (float)value > double.Parse(parameter.ToString());
+                isGreater = (float)value > double.Parse(parameter.ToString());
             }
-            else if (rightHandDataType == typeof(int))
+            else if (valueType == typeof(int))
             {
-                flag = (int)value > double.Parse(parameter.ToString());
+                isGreater = (int)value > double.Parse(parameter.ToString());
             }
-            else if(rightHandDataType == typeof(TimeSpan))
+            else if(valueType == typeof(TimeSpan))
             {
-                flag = ((TimeSpan)value).TotalSeconds > double.Parse(parameter.ToString());
+                isGreater = ((TimeSpan)value).TotalSeconds > double.Parse(parameter.ToString());
             }
 
             // Null or any other type, such as long or decimal, yields false.
-            return flag;
+            return isGreater;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -32,9 +32,9 @@ namespace BrataLia.ViewModels
         // Seasons whose schedules and rosters have already been fetched for this venue.
         private readonly HashSet<int> _loadedSeasons = new HashSet<int>();
 
-        public LoadHistoricalGameViewModel(IScoringService trackingService)
+        public LoadHistoricalGameViewModel(IScoringService scoringService)
         {
-            _scoring = trackingService;
+            _scoring = scoringService;
             _games = new ObservableCollection<GameModel>();
             // Defaults to yesterday, so the first load uses yesterday's season.
             _selectedDate = DateTime.Today.Subtract(new TimeSpan(1, 0, 0, 0));

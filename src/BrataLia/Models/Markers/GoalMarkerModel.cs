@@ -53,10 +53,10 @@ namespace BrataLia.Models.Markers
         {
             get
             {
-                var AssistersWithAssist = new[] { Assister, Assister2 };
+                var assisters = new[] { Assister, Assister2 };
                 // Counts only assists that were resolved to a roster player, so an assister
                 // missing from both rosters does not count; the value is 0, 1 or 2.
-                return (uint)AssistersWithAssist.Count(player => player != null);
+                return (uint)assisters.Count(player => player != null);
             }
         }
 
@@ -68,34 +68,34 @@ namespace BrataLia.Models.Markers
         {
             var markerAssister = marker?.Participants.FirstOrDefault(participant => participant.Role == enMarkerActivityParticipantRole.MapRoleShotAssister);
 
-            PlayerModel ret = null;
+            PlayerModel assister = null;
             if (markerAssister != null)
             {
                 var team = GetTeam(markerAssister);
                 if (team != null)
                 {
-                    ret = team.Players.FirstOrDefault(player => player.TrackingId == markerAssister.EntityId);
+                    assister = team.Players.FirstOrDefault(player => player.TrackingId == markerAssister.EntityId);
                 }
             }
 
-            return ret;
+            return assister;
         }
 
         private PlayerModel GetAssister2(MarkerActivity marker)
         {
             var markerAssister2 = marker?.Participants.FirstOrDefault(participant => participant.Role == enMarkerActivityParticipantRole.MapRoleShotAssister2);
 
-            PlayerModel ret = null;
+            PlayerModel assister = null;
             if (markerAssister2 != null)
             {
                 var team = GetTeam(markerAssister2);
                 if (team != null)
                 {
-                    ret = team.Players.FirstOrDefault(player => player.TrackingId == markerAssister2.EntityId);
+                    assister = team.Players.FirstOrDefault(player => player.TrackingId == markerAssister2.EntityId);
                 }
             }
 
-            return ret;
+            return assister;
         }
 
         /// <summary>
