@@ -40,6 +40,9 @@ namespace BrataLia.Tests
                 Assert.Equal(("crew", "crew-pw", "bratalia", "feed-key"), (reread.Username, reread.Password, reread.PritanexUsername, reread.PritanexPrivateKey));
                 Assert.Equal(("/srv/graphics", OutputTypes.XML, SortOrders.JERSEY), (reread.OutputFilePath, reread.OutputFileType, reread.SortOrder));
                 Assert.Equal("{Tricode}/{Jersey}.png", reread.HeadshotPathTemplate);
+                // Only the user who saved the credentials can read them.
+                foreach (var file in new[] { "creds.json", "pritanex_creds.json" })
+                    Assert.Equal(UnixFileMode.UserRead | UnixFileMode.UserWrite, File.GetUnixFileMode(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "BrataLia", file)));
             }
             finally
             {

@@ -6,6 +6,8 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Security.AccessControl;
+using System.Security.Principal;
 using System.Xml;
 
 namespace BrataLia.Services.Configuration
@@ -20,7 +22,8 @@ namespace BrataLia.Services.Configuration
 
         /// <summary>
         /// Every file below lives here. CommonApplicationData is machine-wide, so all Windows users
-        /// on the machine share these settings and credentials.
+        /// on the machine share these settings; the credential files are kept to the user who
+        /// saved them (RestrictToCurrentUser).
         /// </summary>
         private static readonly string _programDataDir = Path.Combine(
             Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "BrataLia");
@@ -309,6 +312,7 @@ namespace BrataLia.Services.Configuration
                 Directory.CreateDirectory(_programDataDir);
                 var data = new CallemexCredentialData { Username = Username, Password = Password };
                 var json = JsonConvert.SerializeObject(data, Newtonsoft.Json.Formatting.Indented);
+                RestrictToCurrentUser(_credentialsPath);
                 File.WriteAllText(_credentialsPath, json);
                 _logger.Info("Credentials saved to creds.json");
             }
@@ -397,6 +401,7 @@ namespace BrataLia.Services.Configuration
             {
                 Directory.CreateDirectory(_programDataDir);
                 var data = new PritanexCredentialData { Username = PritanexUsername, PrivateKey = PritanexPrivateKey };
+                RestrictToCurrentUser(_pritanexCredentialsPath);
                 File.WriteAllText(_pritanexCredentialsPath, JsonConvert.SerializeObject(data, Newtonsoft.Json.Formatting.Indented));
                 _persistedPritanexUsername = PritanexUsername;
                 _persistedPritanexPrivateKey = PritanexPrivateKey;
@@ -410,6 +415,27 @@ namespace BrataLia.Services.Configuration
 
             if (changed) pritanexCredentialsChanged?.Invoke();
             return CredentialSaveResult.Ok(_pritanexCredentialsPath, "Your PRITANEX credentials");
+        }
+
+        /// <summary>
+        /// Creates the file when it is missing and lets only the current user read and write it,
+        /// before the credentials are written, so other local users cannot read them.
+        /// </summary>
+        private static void RestrictToCurrentUser(string path)
+        {
+            File.AppendAllText(path, string.Empty);
+            if (OperatingSystem.IsWindows())
+            {
+                var security = new FileSecurity();
+                // Drops the rules inherited from ProgramData, which let every local user read.
+                security.SetAccessRuleProtection(true, false);
+                security.AddAccessRule(new FileSystemAccessRule(WindowsIdentity.GetCurrent().User, FileSystemRights.FullControl, AccessControlType.Allow));
+                new FileInfo(path).SetAccessControl(security);
+            }
+            else
+            {
+                File.SetUnixFileMode(path, UnixFileMode.UserRead | UnixFileMode.UserWrite);
+            }
         }
     }
 }
