@@ -64,19 +64,18 @@ namespace BrataLia.Services.Markers
         /// </summary>
         public void ClearCache()
         {
-            // The lock is held across a blocking Dispatcher.Invoke, while UpdateCache takes the
-            // same lock inside its dispatcher callback. Keep the two orderings in mind before
-            // moving either call.
-            lock (_collectionLock)
+            // As in UpdateCache, the lock is taken inside the dispatcher callback, so this thread
+            // never holds it while it waits for the UI thread.
+            Application.Current.Dispatcher.Invoke(() =>
             {
-                Application.Current.Dispatcher.Invoke(() =>
+                lock (_collectionLock)
                 {
                     _markerCache.Clear();
-                });
-                // The lookup is cleared after the list, so a query made between the two steps can
-                // still return markers that are no longer shown.
-                _markerLookup.Clear();
-            }
+                    // The lookup is cleared after the list, so a query made between the two steps
+                    // can still return markers that are no longer shown.
+                    _markerLookup.Clear();
+                }
+            });
 
             // Raised outside the lock, so handlers can call back into this service without holding
             // _collectionLock.
