@@ -34,6 +34,8 @@ namespace BrataLia.Services.Scoring
 
         /* Server Connection */
         private HubConnection? _connection;
+        private readonly object _packetLock = new object();
+        private Task _packetQueue = Task.CompletedTask;
 
         /* Callback Actions */
         public event Action? OnConnected;
@@ -486,9 +488,9 @@ namespace BrataLia.Services.Scoring
                 hub.On<byte[]>(url.HubMethod, packetData =>
                 {
                     // Each packet is handled on the thread pool so the hub's receive loop is never
-                    // blocked and a throwing packet is only logged. Packets may therefore be
-                    // processed concurrently and out of arrival order.
-                    _ = Task.Run(() =>
+                    // blocked and a throwing packet is only logged. Packets are queued so they are
+                    // processed one at a time and in arrival order.
+                    lock (_packetLock) _packetQueue = _packetQueue.ContinueWith(_ =>
                     {
                         try
                         {
@@ -498,7 +500,7 @@ namespace BrataLia.Services.Scoring
                         {
                             _logger.Error("Error processing scoring packet", ex);
                         }
-                    });
+                    }, TaskScheduler.Default);
                 });
 
                 hub.Reconnecting += Reconnecting;
