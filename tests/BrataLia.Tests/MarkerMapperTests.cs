@@ -102,6 +102,17 @@ namespace BrataLia.Tests
         }
 
         [Fact]
+        public void Time_from_an_event_of_an_earlier_period_adds_the_rest_of_its_period_and_the_elapsed_part_of_the_live_one()
+        {
+            var scoreboard = _game.Get<ScoreboardModel>();
+            (scoreboard.NumRegPeriods, scoreboard.PeriodLength, scoreboard.Period, scoreboard.ClockMinutes, scoreboard.ClockSeconds) = (3, 20, 2, 5, 0);
+
+            var shot = Mapper.ToModel(Game.Marker(enMarkerMinorType.EventShot, 1, 15, 0, (Game.Larkin, MapRoleShooter)));
+
+            Assert.Equal(30 * 60, shot.GetTimeFromEvent()); // 15:00 left in period 1, 15:00 played in period 2
+        }
+
+        [Fact]
         public void Penalty_without_an_offender_is_a_team_penalty()
         {
             var marker = Game.Marker(enMarkerMinorType.EventPenalty, 2, 1, 0, (Game.Seider, MapRoleDrewPenalty));

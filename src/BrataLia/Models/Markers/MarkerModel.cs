@@ -225,6 +225,13 @@ namespace BrataLia.Models.Markers
                 markerTime = markerTime.Add(offsetLength);
             }
 
+            // In a later period the scoreboard clock counts down that period, so the time played
+            // in it (its length less the time left) is added too.
+            if (periodDiff > 0)
+            {
+                scoreboardTime = scoreboardTime.Subtract(new TimeSpan(0, ScoreboardModel.Current.Period <= ScoreboardModel.Current.NumRegPeriods ? ScoreboardModel.Current.PeriodLength : ScoreboardModel.Current.OvertimeLength, 0));
+            }
+
             // the difference in time between the game clock and the event's time
             var delta = Math.Abs(markerTime.TotalSeconds - scoreboardTime.TotalSeconds);
             MarkersLogger.Debug("markerTime[" + markerTime.ToString("m\\:ss") + "] scoreboardTime[" + scoreboardTime.ToString("m\\:ss") + "] difference[" + TimeSpan.FromSeconds(delta).ToString("m\\:ss") + "]");
