@@ -27,8 +27,8 @@ namespace BrataLia.Models.Markers
             Assister2 = GetAssister2(marker);
 
             // The situation code is copied and, for the right-hand team, reversed, but the result
-            // is never stored; Strength is set only by the base constructor from the unreversed
-            // code.
+            // is never stored; the ShotMarkerModel constructor has already set Strength from the
+            // code reversed the same way.
             var code = new string(marker?.SituationCode);
 
             if (TeamId == ScoreboardModel.Current?.RightTeam.Id)
